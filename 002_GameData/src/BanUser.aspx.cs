@@ -751,7 +751,7 @@ public class Page_BanUser : WebBase
             return null;
         }
 
-        if (publisher == (byte)Define.PUBLISHER.PUBLISHER_STEAM)
+        if (publisher == (byte)Define.PUBLISHER.Steam)
         {
             IQueryable<BS_AT_STEAM_USER> query_record = (entity.BS_AT_STEAM_USER.Where(bs_at_steam_user => bs_at_steam_user.GSN == (int)gsn)).Take(1);
             if (query_record.Count() != 0)
@@ -772,7 +772,7 @@ public class Page_BanUser : WebBase
                 return accountInfo;
             }
         }
-        else if (publisher == (byte)Define.PUBLISHER.PUBLISHER_LANSATO)
+        else if (publisher == (byte)Define.PUBLISHER.Lansato)
         {
             IQueryable<BS_AT_LANSATO_USER> query_record = (entity.BS_AT_LANSATO_USER.Where(bs_at_lansato_user => bs_at_lansato_user.GSN == gsn)).Take(1);
             if (query_record.Count() != 0)

@@ -23,7 +23,7 @@ public class ChangeNickInfo
     }
 }
 
-public class Page_GameLog_ChangeNickLog : Service.WebBase
+public class Page_GameLog_ChangeNickLog : WebBase
 {
     protected RadioButtonList RadioButtonList1;
     protected TextBox TextBox_SearchNick;

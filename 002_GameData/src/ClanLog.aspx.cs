@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 /// Lists clan log events where the looked-up account is either the acting user or the target,
 /// within the chosen time range.
 /// </summary>
-public class Page_GameLog_ClanLog : Service.WebBase
+public class Page_GameLog_ClanLog : WebBase
 {
     protected Service.CustomControl.UserIdFind UserIdFinder_;
     protected TextBox TextBox_Before_Time;

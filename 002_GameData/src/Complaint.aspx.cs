@@ -211,12 +211,12 @@ public partial class Page_GameLog_Complaint : WebBase
             DateTime before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
 
             // Both ends of the range are inclusive.
-            var bs_lt_complaint_evidence = from bs_lt_complaint_evidence in log_entity.BS_LT_COMPLAINT_EVIDENCE 
+            var bs_lt_complaint_evidence_q = from bs_lt_complaint_evidence in log_entity.BS_LT_COMPLAINT_EVIDENCE 
                                                where bs_lt_complaint_evidence.USER_ID == user_id && bs_lt_complaint_evidence.TIME <= current_time && bs_lt_complaint_evidence.TIME >= before_time
                                                orderby bs_lt_complaint_evidence.TIME descending
                                                select bs_lt_complaint_evidence;
 
-            foreach (LogData.BS_LT_COMPLAINT_EVIDENCE complaint_info in bs_lt_complaint_evidence)
+            foreach (LogData.BS_LT_COMPLAINT_EVIDENCE complaint_info in bs_lt_complaint_evidence_q)
             {
                 var exportInfo = new ExportResutType();
                 exportInfo.time = string.Format("{0:yyyy-MM-dd HH:mm:ss}", complaint_info.TIME);

@@ -267,7 +267,7 @@ public class GMLog : WebBase
 
         using (ServiceEntities entities = new ServiceEntities())
         {
-            var bs_lt_gm_action =
+            var bs_lt_gm_action_q =
                 from bs_lt_gm_action in entities.BS_LT_GM_ACTION
                 select new { bs_lt_gm_action,
                     bs_lt_gm_action.JOB_TYPE };
@@ -285,7 +285,7 @@ public class GMLog : WebBase
                 worker_id = Convert.ToInt32(this.Label_Worker_id.Text);
 
             var filtering =
-                    from bs in bs_lt_gm_action
+                    from bs in bs_lt_gm_action_q
                     where ( this.filters.Contains(bs.JOB_TYPE) || no_filter ) &&
                             ( worker_id > 0 ?
                         worker_id == bs.bs_lt_gm_action.WORKER_ID : true ) &&
@@ -305,7 +305,7 @@ public class GMLog : WebBase
 
             int item_count = PageBar.GetContentSize();
 
-            var bs_gt_gm_action =
+            var bs_gt_gm_action_q =
                 from bs_gt_gm_action in entities.BS_LT_GM_ACTION
                 select new
                 {
@@ -314,7 +314,7 @@ public class GMLog : WebBase
                 };
 
             var gm_action =
-                from bs in bs_gt_gm_action
+                from bs in bs_gt_gm_action_q
                 where (this.filters.Contains(bs.JOB_TYPE) || no_filter) &&
                         (worker_id > 0 ?
                     worker_id == bs.bs_gt_gm_action.WORKER_ID : true) &&

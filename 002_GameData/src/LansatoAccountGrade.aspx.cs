@@ -308,7 +308,7 @@ public partial class LansatoAccountGrade : WebBase
                     // checks the same cell to choose which popup to open.
                     if (Table1.Rows[1].Cells[5].Text.Length == 0)
                     {
-                        Table1.Rows[1].Cells[3].Text = Convert.ToString(Util.GetAccountGrade(banData.GRADE));
+                        Table1.Rows[1].Cells[3].Text = Convert.ToString(Define.Util.GetAccountGrade(banData.GRADE));
                     }
                     else
                     {
@@ -377,13 +377,13 @@ public partial class LansatoAccountGrade : WebBase
             DropDownList_BanState.SelectedIndex = 0;
             // Turns the displayed grade text back into a list index. This assumes the list order
             // matches the grade values.
-            DropDownList_UserGrade.SelectedIndex = Convert.ToInt32(Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
+            DropDownList_UserGrade.SelectedIndex = Convert.ToInt32(Define.Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
             ModifyDataPopUp.Show();
         }
         else  // ban user
         {
             DropDownList_BanState2.SelectedIndex = 1;
-            DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
+            DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Define.Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
 
             TextBox_BanUserExpirationTime.Text = Table1.Rows[1].Cells[5].Text;
 
@@ -479,7 +479,7 @@ public partial class LansatoAccountGrade : WebBase
             else // after selected ban user user-state box
             {
                 TextBox_BanUserExpirationTime.Text = Table1.Rows[1].Cells[5].Text;
-                DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
+                DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Define.Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
                 DropDownList_BanState2.SelectedIndex = 1;
 
                 FillDropDownList_BAN_CATEGORY();
@@ -498,7 +498,7 @@ public partial class LansatoAccountGrade : WebBase
             else
             {
                 TextBox_BanUserExpirationTime.Text = Table1.Rows[1].Cells[5].Text;
-                DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
+                DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Define.Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
                 DropDownList_BanState2.SelectedIndex = 1;
 
                 FillDropDownList_BAN_CATEGORY();
@@ -519,7 +519,7 @@ public partial class LansatoAccountGrade : WebBase
                 string nickname = UserIdFinder_.user_nickname();
 
                 TextBox_BanUserExpirationTime.Text = Table1.Rows[1].Cells[5].Text;
-                DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
+                DropDownList_BanUserGrade.SelectedIndex = Convert.ToInt32(Define.Util.GetAccountGrade(Table1.Rows[1].Cells[3].Text));
                 DropDownList_BanState2.SelectedIndex = 1;
 
                 // The category list is not refilled here, so the category just chosen stays
@@ -721,7 +721,7 @@ public partial class LansatoAccountGrade : WebBase
 
         byte grade = Convert.ToByte(DropDownList_BanUserGrade.SelectedValue);
         {
-            if (grade != (byte)AccountGrade.NORMAL)
+            if (grade != (byte)AccountGrade.Normal)
             {
                 MessageBox_Notice.DoModal("ban user is not normal grade.");
                 return;

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 
 using CommonLibrary.DBUtil;
 using GameData;
-using Util = Service.Util;
 
 public partial class Page_GameLog_MailboxLog : WebBase
 {

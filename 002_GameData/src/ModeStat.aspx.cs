@@ -257,7 +257,7 @@ public class Page_Character_ModeStat : WebBase
         {
             int user_id = UserIdFinder_.user_gsn();
 
-            var query = (from bs_gt_stat_mode in _gameEntities.BS_GT_STAT_MODE
+            IQueryable<GameData.BS_GT_STAT_MODE> query = (from bs_gt_stat_mode in _gameEntities.BS_GT_STAT_MODE
                          where bs_gt_stat_mode.USER_ID == user_id
                          orderby bs_gt_stat_mode.USER_ID, bs_gt_stat_mode.REF_MODE_ID
                          select bs_gt_stat_mode);

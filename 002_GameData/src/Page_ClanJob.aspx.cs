@@ -272,7 +272,7 @@ public partial class Page_ClanJob : WebBase
 
         // A kick has no acting user, grade or new name, so those are sent as 0, 0 and "".
         AddJob(
-            (byte)Define.ClanJobType.CLAN_JOB_TYPE_MEMBER_KICK,
+            (byte)Define.ClanJobType.ClanMemberKick,
             clan_id,
             0,
             target_user_id,
@@ -318,7 +318,7 @@ public partial class Page_ClanJob : WebBase
 
         // The current master goes in USER_ID and the new master in TARGET_USER_ID.
         AddJob(
-            (byte)Define.ClanJobType.CLAN_JOB_TYPE_MASTER_DELEGATE,
+            (byte)Define.ClanJobType.ClanMasterDelegate,
             clan_id,
             master_prev,
             master_new,
@@ -367,7 +367,7 @@ public partial class Page_ClanJob : WebBase
         string gm_comment = TextBox_GM_Comment_ClanMemberGrade.Text.Length > 0 ? TextBox_GM_Comment_ClanMemberGrade.Text : "EMPTY COMMENT";
 
         AddJob(
-            (byte)Define.ClanJobType.CLAN_JOB_TYPE_MEMBER_GRADE_CHANGE,
+            (byte)Define.ClanJobType.ClanMemberGradeChange,
             clan_id,
             0,
             target_user_id,
@@ -415,7 +415,7 @@ public partial class Page_ClanJob : WebBase
         // A rename targets no member, so TARGET_USER_ID is sent as -1 and the clan master goes in
         // USER_ID.
         AddJob(
-            (byte)Define.ClanJobType.CLAN_JOB_TYPE_CLAN_NAME_CHANGE,
+            (byte)Define.ClanJobType.ClanNameChange,
             clan_id,
             user_id,
             -1,

@@ -12,7 +12,7 @@ using System.Drawing;
 using System.Web;
 using System.Transactions;
 
-public partial class Page_Complaint : Service.WebBase
+public partial class Page_Complaint : WebBase
 {
     protected override void Page_Load(object sender, EventArgs e)
     {
@@ -34,7 +34,7 @@ public partial class Page_Complaint : Service.WebBase
         
     }
 
-    public override void InitLocalize(Region region)
+    public override void InitLocalize(Define.Region region)
     {
         
     }

@@ -64,7 +64,7 @@ public partial class Page_GameLog_SeasonRewardLog : WebBase
             using (SqlCommand command = new SqlCommand("USP_BS_TOOL_GET_SEASON_REWARD_LOG", conn))
             {
                 command.CommandType = CommandType.StoredProcedure;
-                command.CommandTimeout = (int)Service.ConfigLoader.GetInstance().GetData().GetQueryTimeOut();
+                command.CommandTimeout = (int)ConfigLoader.GetInstance().GetData().GetQueryTimeOut();
 
                 var returnValue = new System.Data.SqlClient.SqlParameter();
                 returnValue.Direction = System.Data.ParameterDirection.ReturnValue;
@@ -92,9 +92,9 @@ public partial class Page_GameLog_SeasonRewardLog : WebBase
                     SetCell(Row, String.Format(@"{0:yyyy-MM-dd HH:mm:ss}", reader["TIME"]));
                     // The EVENT column is converted from its text to a byte, so values above 255
                     // throw.
-                    SetCell(Row, Service.ReferenceManager.GetInstance().GetLogName(Convert.ToByte(reader["EVENT"].ToString())));
+                    SetCell(Row, ReferenceManager.GetInstance().GetLogName(Convert.ToByte(reader["EVENT"].ToString())));
                     SetCell(Row, reader["USER_ID"].ToString());
-                    SetCell(Row, Service.ReferenceManager.GetInstance().GetSeasonRewardOptionCodename(Convert.ToInt32(reader["SEASON_REWARD_IDX"])).ToString());
+                    SetCell(Row, ReferenceManager.GetInstance().GetSeasonRewardOptionCodename(Convert.ToInt32(reader["SEASON_REWARD_IDX"])).ToString());
 
                     Table1.Rows.Add(Row);
                 }

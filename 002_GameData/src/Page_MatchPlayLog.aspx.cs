@@ -78,7 +78,7 @@ public partial class Page_MatchPlayLog : WebBase
             {
                 cmd.CommandType = CommandType.StoredProcedure;
                 // The timeout comes from the query_timeout setting, which defaults to 300 seconds.
-                cmd.CommandTimeout = (int)Service.ConfigLoader.GetInstance().GetData().GetQueryTimeOut();
+                cmd.CommandTimeout = (int)ConfigLoader.GetInstance().GetData().GetQueryTimeOut();
 
                 var returnValue = new System.Data.SqlClient.SqlParameter();
                 returnValue.Direction = System.Data.ParameterDirection.ReturnValue;
@@ -173,11 +173,11 @@ public partial class Page_MatchPlayLog : WebBase
                     Cell = new TableCell();
                     // MAP and MODE are numeric ids, shown by name through the reference tables; a
                     // null column makes Convert.ToInt32 throw.
-                    Cell.Text = Service.ReferenceManager.GetInstance().GetMapName(Convert.ToInt32(reader["MAP"])).ToString();
+                    Cell.Text = ReferenceManager.GetInstance().GetMapName(Convert.ToInt32(reader["MAP"])).ToString();
                     Row.Cells.Add(Cell);
 
                     Cell = new TableCell();
-                    Cell.Text = Service.ReferenceManager.GetInstance().GetModeName(Convert.ToInt32(reader["MODE"])).ToString();
+                    Cell.Text = ReferenceManager.GetInstance().GetModeName(Convert.ToInt32(reader["MODE"])).ToString();
                     Row.Cells.Add(Cell);
 
                     Table1.Rows.Add(Row);

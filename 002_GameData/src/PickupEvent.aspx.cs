@@ -18,6 +18,44 @@ using CommonData;
 
 public partial class Page_PickUpEvent : WebBase
 {
+    /// <summary>
+    /// Cell indexes of a job row of Table1; cell 0 holds the delete link.
+    /// </summary>
+    enum COLUMN_IDX
+    {
+        ID = 1,
+        JOB_STATE,
+        JOB_TYPE,
+        GROUP_NAME,
+        CUBE_CODE_NAME,
+        ITEM_CODE_NAME,
+        PERCENT,
+        START_DAY,
+        END_DAY,
+        START_TIME,
+        END_TIME,
+        DAY_INFO,
+    }
+
+    /// <summary>
+    /// Cell indexes of a row of the odds preview table.
+    /// </summary>
+    enum COLUMN_PERCENT_IDX
+    {
+        BEFOR_ITEM,
+        BEFOR_PERCENT,
+        AFTER_ITEM,
+        AFTER_PERCENT,
+    }
+
+    /// <summary>
+    /// Job types the register form may send.
+    /// </summary>
+    enum COMMON_TYPE_PAGE_SELECT_RNDBOX_JOB_REGIST
+    {
+        MAX = RNDBOX_JOB_TYPE.MAX,
+    }
+
     private int content_size_ = 10;
     private int percent_content_size_ = 10;
 
@@ -408,7 +446,7 @@ public partial class Page_PickUpEvent : WebBase
                 Table1.Rows[index].Cells[(int)COLUMN_IDX.CUBE_CODE_NAME].Text = Convert.ToString(item.CUBE_CODE_NAME);
 
                 int refcubeitem_code = Convert.ToInt32(item.CUBE_OUTPUT_ITEM_ID);
-                Table1.Rows[index].Cells[(int)COLUMN_IDX.ITEM_CODE_NAME].Text = Service.App.ReferenceManager.GetInstance().GetItemName(refcubeitem_code).ToString();
+                Table1.Rows[index].Cells[(int)COLUMN_IDX.ITEM_CODE_NAME].Text = ReferenceManager.GetInstance().GetItemName(refcubeitem_code).ToString();
 
                 double percent = Convert.ToDouble(item.UPDATE_PERCENT);
                 // UPDATE_PERCENT is stored times ten, so a stored 25 shows as 2.5.

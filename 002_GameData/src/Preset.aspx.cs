@@ -348,6 +348,29 @@ public partial class Page_Preset : WebBase
     }
 
     /// <summary>
+    /// Shows a preset slot: the inventory slot it names, and the name of the item in that slot of
+    /// the player's inventory. An empty slot shows 0, so the save still reads a number.
+    /// </summary>
+    private void PresetDataSelect(int user_gsn, short? slot, Label item_id, Label item_codename)
+    {
+        item_id.Text = Convert.ToString(slot ?? 0);
+        item_codename.Text = "";
+
+        using (GameData.GameEntities entities = new GameData.GameEntities())
+        {
+            var ref_item = from bs_gt_inventory in entities.BS_GT_INVENTORY
+                           join bs_gt_item in entities.BS_GT_ITEM on bs_gt_inventory.item_id equals bs_gt_item.id
+                           where bs_gt_inventory.user_id == user_gsn && bs_gt_inventory.slot == slot
+                           select bs_gt_item.ref_item_id;
+
+            foreach (int ref_item_id in ref_item)
+            {
+                item_codename.Text = ReferenceManager.GetInstance().GetItemName(ref_item_id);
+            }
+        }
+    }
+
+    /// <summary>
     /// Loads the player's preset row and fills the id and code name labels for all 27 slots. Slots
     /// 1 to 9, 10 to 18 and 19 to 27 belong to the first, second and third preset, matching the
     /// label layout above.

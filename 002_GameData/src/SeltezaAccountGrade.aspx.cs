@@ -239,7 +239,7 @@ public class SeltezaAccountGrade : WebBase {
   }
   public override void InitController(bool enabled) {
   }
-  public override void InitLocalize(Region region) {
+  public override void InitLocalize(Define.Region region) {
   }
   protected void NonEvent(object sender, EventArgs e) {
   }

@@ -83,7 +83,7 @@ namespace WebServer
     }
   }
 
-  public unsafe class Msg : IDisposable
+  public unsafe partial class Msg : IDisposable
   {
     internal CMsg* msg_;
     public Msg(CMsg* msg)
@@ -123,7 +123,7 @@ namespace WebServer
     }
   }
 
-  public class Page : System.Web.UI.Page
+  public partial class Page : System.Web.UI.Page
   {
     public delegate void MsgHandler(Msg msg);
 

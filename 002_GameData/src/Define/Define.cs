@@ -229,6 +229,7 @@ namespace Define
         Admin,
         Manager,
         User,
+        BOSS,
     }
 
     public enum Attend
@@ -237,5 +238,39 @@ namespace Define
         ATTEND_IDX = 1,
         ATTEND_DAY = 2,
         ISCOMPLETE = 3,
+    }
+
+    /// <summary>
+    /// Bit indexes in BS_GT_ACCOUNT.ACCESSABLE; each bit is the publisher of the same value.
+    /// </summary>
+    public enum GMToolAccountAccessable
+    {
+        INSA = PUBLISHER.Selteza,
+        BRIBEVEL = PUBLISHER.Steam,
+        PRIVILIX = PUBLISHER.Lansato,
+    }
+
+    /// <summary>
+    /// Server kinds whose monitoring data the graph page shows; the page script sends the value.
+    /// </summary>
+    public enum ServerName
+    {
+        AGENT,
+        BLADE,
+        GATEWAY,
+        GLOBAL,
+        MACHINE,
+        MATCH,
+    }
+
+    /// <summary>
+    /// BS_GT_INVENTORY.TYPE of a slot.
+    /// </summary>
+    public enum InventorySlotType : byte
+    {
+        INVALID,
+        NORMAL,
+        AUTOTRAINING,
+        ITEM_CLEAR,
     }
 }

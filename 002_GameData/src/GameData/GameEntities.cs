@@ -11,7 +11,7 @@ namespace GameData
     /// ObjectContext tracks every entity it loads or adds, and the cached sets below take no lock.
     /// Keep one instance to one thread and one unit of work.
     /// </summary>
-    public class GameEntities : ObjectContext
+    public partial class GameEntities : ObjectContext
     {
         /// <summary>
         /// Every set field starts null and is filled by its property getter. Read the tables

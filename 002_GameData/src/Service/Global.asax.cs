@@ -16,19 +16,19 @@ namespace Service
         /// </summary>
         private void Application_Start(object sender, EventArgs e)
         {
-            Service.ConfigLoader.GetInstance().Initialize();
-            Service.Logger.GetInstance().Initialize();
-            Service.ReferenceManager.GetInstance().Initialize();
-            Service.LocalizeManager.GetInstance().Initialize();
-            Service.Logger.GetInstance().WriteSystem(0, "application start");
-            Service.JobManager.instance.Initialize();
-            Service.Logger.GetInstance().WriteSystem(0, "Initialize");
+            ConfigLoader.GetInstance().Initialize();
+            Logger.GetInstance().Initialize();
+            ReferenceManager.GetInstance().Initialize();
+            LocalizeManager.GetInstance().Initialize();
+            Logger.GetInstance().WriteSystem(0, "application start");
+            JobManager.instance.Initialize();
+            Logger.GetInstance().WriteSystem(0, "Initialize");
         }
 
         private void Application_End(object sender, EventArgs e)
         {
-            Service.Logger.GetInstance().WriteSystem(0, "application end");
-            Service.JobManager.instance.Finalize_();
+            Logger.GetInstance().WriteSystem(0, "application end");
+            JobManager.instance.Finalize_();
         }
 
         private void Application_Error(object sender, EventArgs e)
@@ -40,7 +40,7 @@ namespace Service
             strErr += ex.Message + ex.StackTrace + ex.GetType().FullName;
             strErr += "\n";
             strErr += string.Format("{0} {1}", ex.Message, HttpContext.Current.Request.Url.ToString());
-            Service.Logger.GetInstance().WriteError(0, strErr);
+            Logger.GetInstance().WriteError(0, strErr);
 
 
             if (HttpContext.Current != null)
@@ -66,9 +66,9 @@ namespace Service
         {
             // The account id is logged before the session is given its time-out; a new session has
             // no GMAccountID yet, so the id converts to 0.
-            Service.Logger.GetInstance().WriteSystem(Convert.ToInt32(Session["GMAccountID"]), "session start : " + Session.SessionID.ToString());
+            Logger.GetInstance().WriteSystem(Convert.ToInt32(Session["GMAccountID"]), "session start : " + Session.SessionID.ToString());
             // Session.Timeout is in minutes, so the configured value is used as minutes.
-            Session.Timeout = (int)Service.ConfigLoader.GetInstance().GetData().GetTimeOut();
+            Session.Timeout = (int)ConfigLoader.GetInstance().GetData().GetTimeOut();
         }
 
         void Session_End(object sender, EventArgs e)
@@ -80,7 +80,7 @@ namespace Service
             if (!int.TryParse(Session["GMAccountID"] as string, out AccountID))
                 AccountID = 0;
 
-            Service.Logger.GetInstance().WriteSystem(AccountID, "session end : " + session_string);
+            Logger.GetInstance().WriteSystem(AccountID, "session end : " + session_string);
 
             bool ret = true;
             // The game server connection kept for the session is released when the session ends;
@@ -97,10 +97,10 @@ namespace Service
                 }
                 catch (Exception exec)
                 {
-                    Service.Logger.GetInstance().WriteError(AccountID, "session end exception : " + session_string + " error : " + exec.ToString());
+                    Logger.GetInstance().WriteError(AccountID, "session end exception : " + session_string + " error : " + exec.ToString());
                 }
 
-                Service.Logger.GetInstance().WriteSystem(AccountID, "session network disconnect session : " + Session.SessionID.ToString() + " result : " + ret.ToString());
+                Logger.GetInstance().WriteSystem(AccountID, "session network disconnect session : " + Session.SessionID.ToString() + " result : " + ret.ToString());
             }
         }
     }

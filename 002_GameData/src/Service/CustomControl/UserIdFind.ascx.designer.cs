@@ -20,6 +20,6 @@ namespace Service.CustomControl
 
         protected global::System.Web.UI.WebControls.Label Label_PUBLISHER;
 
-        protected global::MessageBox Id_Search_MessageBox_Notice_;
+        protected global::Service.CustomControl.MessageBox Id_Search_MessageBox_Notice_;
     }
 }

@@ -54,7 +54,7 @@ namespace Service.Pages.Ban
         {
             LOCAL_BUTTON_NEW_STEP.Enabled = enabled;
         }
-        public override void InitLocalize(Service.Define.Region region)
+        public override void InitLocalize(Define.Region region)
         {
         }
 
