@@ -1,9 +1,10 @@
 #!/usr/bin/env bash
-# Builds every part, runs the tests under Mono and ends with the line "N passed, N failed".
+# Builds every part and starts the site with start.sh, runs the tests under Mono against it,
+# stops what start.sh started and ends with the line "N passed, N failed".
 set -u
 cd "$(dirname "$0")/.."
-mkdir -p .run
-dotnet build GMTool.slnx -nologo -v q || exit 1
+trap 'bash stop.sh' EXIT
+bash start.sh || { tail -n 30 .run/logs/*.log .run/mariadb/mariadb.err 2>/dev/null; exit 1; }
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 mono "$runner" tests/bin/Tests.dll -noshadow "$@" 2>&1 | tee .run/tests.log

@@ -594,10 +594,10 @@ public class ReferenceManager
 
         #region I_BS_BT_STRING
 
-        // The string file is read from the directory of the executing assembly. Removing the file:
-        // prefix turns the code-base URI into a file path.
-        var fileDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace(@"file:\", "");
-        var xml_file_path = string.Format(@"{0}\BS_BT_STRING.xml", fileDirectory);
+        // The string file is read from the directory of the executing assembly, whose code-base URI
+        // gives the file path.
+        var fileDirectory = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
+        var xml_file_path = Path.Combine(fileDirectory, "BS_BT_STRING.xml");
 
         // If the file is missing, the string table stays empty and GetString returns "" for every
         // id.

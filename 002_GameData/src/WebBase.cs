@@ -157,7 +157,7 @@ using WebServer;
             }
             catch (Exception ex)
             {
-                Logger.GetInstance().WriteSystem(gm_account_id, "[OnLoadComplete] exception page - session : " + Session.SessionID + " page :" + Parent.Page + " ex : " + ex);
+                Logger.GetInstance().WriteSystem(gm_account_id, "[OnLoadComplete] exception page - session : " + Session.SessionID + " page :" + Page + " ex : " + ex);
             }
         }
 

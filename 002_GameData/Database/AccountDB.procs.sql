@@ -1,0 +1,46 @@
+-- AccountDB procedures (loaded after every <Db>.sql), written to the convention at the top of stubs/SqlServer/Program.cs:
+-- SQL Server @X is MariaDB p_X.
+USE AccountDB;
+DELIMITER //
+
+-- BanUser, LansatoAccountGrade, SteamAccountGrade: bans (BAN_EXPIRATION_TIME given) or unbans (NULL) the publisher
+-- account of game user TARGET_GSN (PUBLISHER 1 = Steam, 2 = Lansato, NULL = both) and records the event.
+CREATE PROCEDURE USP_BS_BAN_USER(IN p_TARGET_GSN INT, IN p_TARGET_NICK VARCHAR(64), IN p_PUBLISHER TINYINT UNSIGNED,
+    IN p_GM_ID INT, IN p_BAN_EXPIRATION_TIME DATETIME(3), IN p_COMMENT LONGTEXT, IN p_BAN_ID INT, IN p_BAN_STEP INT)
+BEGIN
+  DECLARE v_ban_id INT DEFAULT CASE WHEN p_BAN_EXPIRATION_TIME IS NULL THEN NULL ELSE p_BAN_ID END;
+  DECLARE v_ban_step INT DEFAULT CASE WHEN p_BAN_EXPIRATION_TIME IS NULL THEN NULL ELSE p_BAN_STEP END;
+  IF p_PUBLISHER IS NULL OR p_PUBLISHER = 1 THEN
+    UPDATE BS_AT_STEAM_USER u SET u.BAN_EXPIRATION_TIME = p_BAN_EXPIRATION_TIME, u.BAN_ID = v_ban_id, u.BAN_STEP = v_ban_step
+     WHERE u.GSN = p_TARGET_GSN;
+  END IF;
+  IF p_PUBLISHER IS NULL OR p_PUBLISHER = 2 THEN
+    UPDATE BS_AT_LANSATO_USER u SET u.BAN_EXPIRATION_TIME = p_BAN_EXPIRATION_TIME, u.BAN_ID = v_ban_id, u.BAN_STEP = v_ban_step
+     WHERE u.GSN = p_TARGET_GSN;
+  END IF;
+  INSERT INTO BS_LT_BAN_HISTORY (TIME, TARGET_GSN, PUBLISHER, TARGET_NICK, GM_ID, EVENT, BAN_EXPIRATION_TIME, COMMENT, BAN_ID, BAN_STEP)
+    VALUES (NOW(3), p_TARGET_GSN, p_PUBLISHER, p_TARGET_NICK, COALESCE(p_GM_ID, 0),
+            CASE WHEN p_BAN_EXPIRATION_TIME IS NULL THEN 'UNBAN' ELSE 'BAN' END, p_BAN_EXPIRATION_TIME, p_COMMENT, p_BAN_ID, p_BAN_STEP);
+END//
+
+-- LansatoAccountGrade, SteamAccountGrade: deletes the publisher account of game user TARGET_GSN and the user
+-- (BS_GT_USER) in the game database named TARGET_GAME_DB (the caller's GameEntities Initial Catalog).
+CREATE PROCEDURE USP_BS_BAN_UNREGISTER_USER(IN p_TARGET_GSN INT, IN p_PUBLISHER TINYINT UNSIGNED, IN p_TARGET_GAME_DB VARCHAR(128))
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM information_schema.SCHEMATA s WHERE s.SCHEMA_NAME = p_TARGET_GAME_DB) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'USP_BS_BAN_UNREGISTER_USER: unknown TARGET_GAME_DB';
+  END IF;
+  IF p_PUBLISHER IS NULL OR p_PUBLISHER = 1 THEN
+    DELETE FROM BS_AT_STEAM_USER WHERE GSN = p_TARGET_GSN;
+  END IF;
+  IF p_PUBLISHER IS NULL OR p_PUBLISHER = 2 THEN
+    DELETE FROM BS_AT_LANSATO_USER WHERE GSN = p_TARGET_GSN;
+  END IF;
+  SET @usp_ban_unregister_sql = CONCAT('DELETE FROM `', REPLACE(p_TARGET_GAME_DB, '`', '``'), '`.BS_GT_USER WHERE ID = ?');
+  SET @usp_ban_unregister_gsn = p_TARGET_GSN;
+  PREPARE usp_ban_unregister_stmt FROM @usp_ban_unregister_sql;
+  EXECUTE usp_ban_unregister_stmt USING @usp_ban_unregister_gsn;
+  DEALLOCATE PREPARE usp_ban_unregister_stmt;
+END//
+
+DELIMITER ;

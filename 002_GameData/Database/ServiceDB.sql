@@ -1,0 +1,49 @@
+-- ServiceDB: tables behind ServiceData.ServiceEntities (EF model ServiceModel, 002_GameData/Model/ServiceModel.*).
+-- MariaDB dialect, loaded with sql_mode=MSSQL by db.sh; procedures are in ServiceDB.procs.sql.
+CREATE DATABASE IF NOT EXISTS ServiceDB CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+USE ServiceDB;
+
+-- Texts of the LOCAL_ controls per region (LocalizeManager); English is the markup's own text.
+CREATE TABLE BS_BT_LOCALIZE (
+  ID VARCHAR(128) NOT NULL,
+  KOR LONGTEXT NULL,
+  JPN LONGTEXT NULL,
+  PRIMARY KEY (ID)
+);
+
+-- GM tool accounts. ACCOUNT is the EF key; ID is the number the pages keep as GMAccountID.
+CREATE TABLE BS_GT_ACCOUNT (
+  ID INT NOT NULL AUTO_INCREMENT,
+  ACCOUNT VARCHAR(32) NOT NULL,
+  PASSWORD VARCHAR(34) NOT NULL,
+  GRADE TINYINT UNSIGNED NOT NULL,
+  REGION TINYINT UNSIGNED NOT NULL,
+  REG_TIME DATETIME(3) NULL,
+  LAST_ACCESS DATETIME(3) NULL,
+  ACCESSABLE INT NULL,
+  PRIMARY KEY (ACCOUNT),
+  UNIQUE KEY UX_BS_GT_ACCOUNT_ID (ID)
+);
+
+-- Scheduler log written by JobManager through EF (key TIME, JOBID in the model; TIME is datetime2 there).
+CREATE TABLE BS_LT_SCHEDULE (
+  TIME DATETIME(6) NOT NULL DEFAULT CURRENT_TIMESTAMP(6),
+  JOBID DECIMAL(18,0) NOT NULL,
+  WORKER VARCHAR(64) NULL,
+  PARAM LONGTEXT NULL,
+  KEY IX_BS_LT_SCHEDULE_TIME (TIME)
+);
+
+-- An insert that leaves TIME unset sends DateTime's default (year 1); the row gets the insert time instead.
+CREATE TRIGGER TR_BS_LT_SCHEDULE_TIME BEFORE INSERT ON BS_LT_SCHEDULE FOR EACH ROW
+  SET NEW.TIME = CASE WHEN NEW.TIME IS NULL OR NEW.TIME < '1753-01-01' THEN NOW(6) ELSE NEW.TIME END;
+
+-- GM actions written by USP_BS_SAVE_GM_ACTION, read by GMLog (key TIME, WORKER_ID, JOB_TYPE in the model).
+CREATE TABLE BS_LT_GM_ACTION (
+  TIME DATETIME(3) NOT NULL DEFAULT CURRENT_TIMESTAMP(3),
+  WORKER_ID INT NOT NULL,
+  JOB_TYPE TINYINT UNSIGNED NOT NULL,
+  PARAM LONGTEXT NULL,
+  KEY IX_BS_LT_GM_ACTION_TIME (TIME),
+  KEY IX_BS_LT_GM_ACTION_WORKER (WORKER_ID, TIME)
+);

@@ -1,0 +1,1 @@
+<%@ Application Inherits="Service.Global" Language="C#" %>
