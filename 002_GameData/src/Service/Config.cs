@@ -165,7 +165,7 @@ namespace Service
 
             if (File.Exists(log_file_name_))
             {
-                log_file_name_ = @"D:\GM_Tool_Log\GM_Tool_Log_" + DateTime.Now.ToString(@"yy-MM-dd") + ".txt";
+                log_file_name_ = log.path + @"\GM_Tool_Log_" + DateTime.Now.ToString(@"yy-MM-dd") + ".txt";
             }
 
             // Each line starts with a yy-MM-dd hh:mm:ss time stamp on a 12-hour clock, so a
