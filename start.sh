@@ -21,7 +21,7 @@ nohup dotnet stubs/SqlServer/bin/SqlServer.dll "$sql_port" "Server=127.0.0.1;Por
 nohup dotnet stubs/GameServer/bin/GameServer.dll "$game_port" > "$run/logs/gameserver.log" 2>&1 < /dev/null & echo $! > "$run/gameserver.pid"
 wait_port "$sql_port"; wait_port "$game_port"
 
-(cd "$site" && TMPDIR=$run/tmp MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$site"/ /socket=tcp:127.0.0.1:"$fcgi_port" \
+(cd "$site"; TMPDIR=$run/tmp MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$site"/ /socket=tcp:127.0.0.1:"$fcgi_port" \
   > "$run/logs/fastcgi.log" 2>&1 < /dev/null & echo $! > "$run/fastcgi.pid")
 cat > "$run/nginx/nginx.conf" <<CONF
 worker_processes 1; daemon off; pid $run/nginx.pid; error_log $run/nginx/logs/error.log;

@@ -43,15 +43,17 @@ public class Browser : IDisposable
     /// </summary>
     public string Name(string suffix)
     {
-        var names = Regex.Matches(Html, "name=\"([^\"]+)\"").Cast<Match>().Select(m => WebUtility.HtmlDecode(m.Groups[1].Value));
+        var names = Regex.Matches(Html, "name=\"([^\"]+)\"|__doPostBack\\(&#39;([^&]+)&#39;|__doPostBack\\('([^']+)'").Cast<Match>()
+            .Select(m => WebUtility.HtmlDecode(m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value));
         return names.FirstOrDefault(n => n == suffix || n.EndsWith("$" + suffix)) ?? throw new InvalidOperationException("no field " + suffix + " in " + Path);
     }
 
     /// <summary>
     /// Posts the page back: its hidden fields and kept values, the given fields, and the button
-    /// (or __EVENTTARGET for a link when button starts with "link:").
+    /// (or __EVENTTARGET for a link when button starts with "link:"); with file, as multipart/form-data
+    /// with the bytes in the file field whose name ends with $file.
     /// </summary>
-    public string Post(IDictionary<string, string> fields, string button = null)
+    public string Post(IDictionary<string, string> fields, string button = null, string file = null, byte[] bytes = null, string fileName = "upload")
     {
         var form = new Dictionary<string, string>();
         foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
@@ -66,10 +68,12 @@ public class Browser : IDisposable
         {
             var selected = Regex.Match(m.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"|<option[^>]*value=\"([^\"]*)\"[^>]*selected");
             var first = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
+            // A list box (size above 1) with nothing selected, or a list without options, sends nothing.
+            if (!selected.Success && (!first.Success || Regex.IsMatch(m.Value.Substring(0, m.Value.IndexOf('>')), "\\ssize=\"([2-9]|\\d\\d)"))) continue;
             string value = selected.Success ? selected.Groups[1].Value + selected.Groups[2].Value : first.Groups[1].Value;
             form[WebUtility.HtmlDecode(m.Groups[1].Value)] = WebUtility.HtmlDecode(value);
         }
-        foreach (Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+        foreach (Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>\r?\n?(.*?)</textarea>", RegexOptions.Singleline))
             form[WebUtility.HtmlDecode(m.Groups[1].Value)] = WebUtility.HtmlDecode(m.Groups[2].Value);
         foreach (var field in fields)
         {
@@ -87,7 +91,19 @@ public class Browser : IDisposable
         }
         var action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
         var target = new Uri(new Uri(new Uri(Url), Path), action.Length > 0 ? action : Path);
-        return Read(client_.PostAsync(target, new FormUrlEncodedContent(form)).Result);
+        HttpContent body = new StringContent(string.Join("&", form.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value))),
+            System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
+        if (file != null)
+        {
+            var multipart = new MultipartFormDataContent();
+            foreach (var field in form) multipart.Add(new StringContent(field.Value), "\"" + field.Key + "\"");
+            var part = new ByteArrayContent(bytes);
+            part.Headers.Add("Content-Disposition", "form-data; name=\"" + Name(file) + "\"; filename=\"" + fileName + "\"");
+            part.Headers.Add("Content-Type", "application/octet-stream");
+            multipart.Add(part);
+            body = multipart;
+        }
+        return Read(client_.PostAsync(target, body).Result);
     }
 
     /// <summary>

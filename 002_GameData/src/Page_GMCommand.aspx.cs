@@ -524,6 +524,7 @@ public class Page_GMCommand : WebBase
 
             return;
         }
+        ClickYES_DisconnectAllUser(sender, e);
     }
 
     protected void ClickYES_DisconnectAllUser(object sender, EventArgs e)

@@ -44,7 +44,7 @@ using WebServer;
             catch (Exception ex)
             {
                 // Exceptions are logged and swallowed, so a failed load still renders the page.
-                Logger.GetInstance().WriteSystem(gm_account_id, "[Page_Load] exception page - session : " + Session.SessionID + " page :" + Parent.Page + " ex : " + ex);
+                Logger.GetInstance().WriteSystem(gm_account_id, "[Page_Load] exception page - session : " + Session.SessionID + " page :" + Page + " ex : " + ex);
             }
         }
 
@@ -109,7 +109,7 @@ using WebServer;
             catch (Exception ex)
             {
                 // One failing control stops localization of every control after it in this pass.
-                Logger.GetInstance().WriteSystem(gm_account_id, "[LocalizeLabel] exception page - session : " + Session.SessionID + " page :" + Parent.Page + " ex : " + ex);
+                Logger.GetInstance().WriteSystem(gm_account_id, "[LocalizeLabel] exception page - session : " + Session.SessionID + " page :" + Page + " ex : " + ex);
             }
         }
 
@@ -141,7 +141,7 @@ using WebServer;
                         // log line and return below never run, and the catch below sees that
                         // exception.
                         Page.Response.Redirect("~/default.aspx", true);
-                        Logger.GetInstance().WriteSystem(gm_account_id, "session timeout : " + Parent.Page + "session : " + Session.SessionID + "host : " + Page.Request.Headers["Host"]);
+                        Logger.GetInstance().WriteSystem(gm_account_id, "session timeout : " + Page + "session : " + Session.SessionID + "host : " + Page.Request.Headers["Host"]);
 
                         return;
                     }
@@ -198,7 +198,7 @@ using WebServer;
             }
             catch (Exception ex)
             {
-                Logger.GetInstance().WriteSystem(gm_account_id, "[GetInitControllerState] exception page - session : " + Session.SessionID + " page :" + Parent.Page + " ex : " + ex);
+                Logger.GetInstance().WriteSystem(gm_account_id, "[GetInitControllerState] exception page - session : " + Session.SessionID + " page :" + Page + " ex : " + ex);
             }
             return false;
         }

@@ -354,6 +354,13 @@ sealed class TdsReader
                     v = (sign == 0 ? -1 : 1) * (decimal)m / (decimal)BigInteger.Pow(10, s);
                 }
                 break;
+            case 0x63: case 0x23: case 0x22: // ntext, text, image: 4-byte max length, collation (text types), 4-byte length
+                {
+                    I32(); if (tt != 0x22) Pos += 5; int len = I32(); byte[] d = len == -1 ? null : Bytes(len);
+                    t = tt == 0x22 ? new T(K.VarBinary, -1) : new T(K.NVarChar, -1);
+                    v = d == null || tt == 0x22 ? (object)d : tt == 0x63 ? Encoding.Unicode.GetString(d) : Encoding.Latin1.GetString(d);
+                }
+                break;
             case 0x28: { int len = B(); t = T.Date; v = len == 0 ? null : new System.DateTime(LE(Bytes(3)) * TimeSpan.TicksPerDay); } break;
             case 0x29: case 0x2A: case 0x2B:
                 {
