@@ -118,7 +118,7 @@ namespace Service.Page.GameLog
 					{
 						if (item.Selected)
 						{
-							if (Convert.ToInt32(item.Value) != 0)
+							if (Convert.ToInt32(item.Value) >= 0)
 							{
 								var Cnum = Convert.ToByte(item.Value);
 								target_bs_lt_chat = PredicateBuilder.Or(target_bs_lt_chat, u => u.CHAT_TYPE == Cnum);

@@ -1,0 +1,25 @@
+<%@ Page Language="C#" MasterPageFile="~/Sub_UserPage.Master" AutoEventWireup="true" Inherits="Page_GameLog_SeasonRewardLog" %>
+<%@ Register TagPrefix="uc" TagName="UserIdFind" Src="~/Service/CustomControl/UserIdFind.ascx" %>
+<%@ Register TagPrefix="uc" TagName="Pager" Src="~/Service/CustomControl/Pager.ascx" %>
+<%@ Register TagPrefix="uc" TagName="MessageBox" Src="~/Service/CustomControl/MessageBox.ascx" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="SubUserPageContent" runat="server">
+    <h3>Season reward log</h3>
+    <uc:UserIdFind ID="UserIdFinder_" runat="server" />
+    <p>
+        <asp:TextBox ID="TextBox_Before_Time" runat="server" />
+        <asp:ImageButton ID="ImageButton1" runat="server" Visible="false" />
+        <asp:Label ID="TextBox3" runat="server" Text="~" />
+        <asp:TextBox ID="TextBox_After_Time" runat="server" />
+        <asp:ImageButton ID="ImageButton2" runat="server" Visible="false" />
+    </p>
+    <asp:Table ID="Table1" runat="server" CssClass="grid">
+        <asp:TableHeaderRow>
+            <asp:TableHeaderCell><asp:Label ID="LOCAL_LOG_TIME" runat="server" Text="Time" /></asp:TableHeaderCell>
+            <asp:TableHeaderCell><asp:Label ID="LOCAL_LOG_EVENT" runat="server" Text="Event" /></asp:TableHeaderCell>
+            <asp:TableHeaderCell><asp:Label ID="LOCAL_USER_ID" runat="server" Text="User" /></asp:TableHeaderCell>
+            <asp:TableHeaderCell><asp:Label ID="LOCAL_SEASON_REWARD" runat="server" Text="Season reward" /></asp:TableHeaderCell>
+        </asp:TableHeaderRow>
+    </asp:Table>
+    <uc:Pager ID="PageBar" runat="server" />
+    <uc:MessageBox ID="MessageBox_Notice" runat="server" Type="notice" />
+</asp:Content>
