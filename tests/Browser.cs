@@ -6,6 +6,10 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 
+// The tests share one running site, which some restart (a rebuild or a touched Web.config drops
+// every session), so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Drives the running site (start.sh) as a browser does: keeps the cookies and posts back the
 /// hidden fields of the last page with the fields a test fills in.

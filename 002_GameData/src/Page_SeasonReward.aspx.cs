@@ -250,8 +250,7 @@ public class Page_SeasonReward : WebBase
 
     /// <summary>
     /// Fills Table1 with all season rewards and their calc and ban-accept times from
-    /// BS_GT_SEASON_REWARD_RECORD. current_page reaches only the pager count and the record window
-    /// below, not which rewards are listed.
+    /// BS_GT_SEASON_REWARD_RECORD. current_page picks which content_size_ rewards are listed.
     /// </summary>
     private void DataSelect(int current_page)
     {
@@ -273,10 +272,9 @@ public class Page_SeasonReward : WebBase
 
             foreach (var season_reward_record in vw_record)
             {
-                // The window is 10 per page with both ends inclusive, for example page 1 gives
-                // 0..10. item_count is never incremented, so every record passes on page 1, and
-                // none pass on page 2 or later.
-                if (item_count >= (current_page - 1) * 10 && item_count <= current_page * 10)
+                // Every reward's first record is kept, whatever the page; the rewards themselves
+                // are paged below.
+                if (season_reward_map.ContainsKey(season_reward_record.SEASON_REWARD_IDX) == false)
                 {
                     season_reward_map.Add(season_reward_record.SEASON_REWARD_IDX, 
                         new Tuple<DateTime?, DateTime?>(season_reward_record.LAST_CALC_TIME, season_reward_record.BAN_ACCEPT_TIME));
@@ -286,7 +284,7 @@ public class Page_SeasonReward : WebBase
 
         var index = 1;
 
-        foreach (var item in reward_list)
+        foreach (var item in reward_list.Skip((current_page - 1) * content_size_).Take(content_size_))
         {
             Table1.Rows[index].Visible = true;
 
