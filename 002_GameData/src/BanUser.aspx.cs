@@ -267,7 +267,7 @@ public class Page_BanUser : WebBase
                         account_id = _account_user_info.Value.account,
                         ban_category_id = _account_user_info.Value.ban_id.Value,
                         ban_step = _account_user_info.Value.ban_step.Value,
-                        ban_category_s = ReferenceManager.GetInstance().GetString(sid),
+                        ban_category_s = ReferenceManager.GetInstance().GetString(sid + 7000),
                         ban_time = _account_user_info.Value.ban_expiration_time.Value,
                         publisher = game_user_info.PUBLISHER.Value
                     };

@@ -235,6 +235,7 @@ public class SeltezaAccountGrade : WebBase {
     DataSelect();
   }
   protected void Delete_Lbtn_Click(object sender, EventArgs e) {
+    TextBox_ID.Text = Table1.Rows[1].Cells[1].Text;
     MessageBox_Delete.DoModal("Do You Want Delete?");
   }
   public override void InitController(bool enabled) {
@@ -292,7 +293,7 @@ public class SeltezaAccountGrade : WebBase {
       return;
     }
     try {
-      ID = Convert.ToInt32(Table1.Rows[1].Cells[2].Text);
+      ID = Convert.ToInt32(Table1.Rows[1].Cells[1].Text);
 
     } catch (Exception) {
       MessageBox_Notice.DoModal("kick user failed - invalid drop down list index");
