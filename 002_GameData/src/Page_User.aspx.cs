@@ -37,6 +37,7 @@ public partial class Page_User : WebBase
         // The confirm handler is attached on every load because event subscriptions do not survive
         // a postback; without it the "yes" click would do nothing.
         MessageBox_Confirm_Save.click_yes_handler += this.Button_Save_Click_DoModal_Yes;
+        MessageBox_Confirm_Delete.click_yes_handler += this.Button_Delete_Click_DoModal_Yes;
         UserIdFinder_.InitEventHandler(this.Button_Search_Click);
 
         // With no valid player selected the form is blanked on every load, so stale values from an
@@ -205,6 +206,12 @@ public partial class Page_User : WebBase
             // stored, not the earlier ones.
             Logger.GetInstance().WriteLog(Logger.GM_JOB_TYPE.USER_INFO_UPDATE, Convert.ToInt32(Session["GMAccountID"]), gmLogJobject);
         }//using
+    }
+
+    protected void Button_Delete_Click(object sender, EventArgs e)
+    {
+        Session["CHARACTERIINFO_GTUserInfo"] = new GTUserInfo() { GSN = this.UserIdFinder_.user_gsn() };
+        MessageBox_Confirm_Delete.DoModal("Do you want to delete the user?");
     }
 
     protected void Button_Delete_Click_DoModal_Yes(object sender, System.EventArgs e)

@@ -1,0 +1,24 @@
+<%@ Page Language="C#" MasterPageFile="~/Sub_UserPage.Master" AutoEventWireup="true" Inherits="Page_Booster" %>
+<%@ Register TagPrefix="uc" TagName="MessageBox" Src="~/Service/CustomControl/MessageBox.ascx" %>
+<%@ Register TagPrefix="uc" TagName="Pager" Src="~/Service/CustomControl/Pager.ascx" %>
+<%@ Register TagPrefix="uc" TagName="UserIdFind" Src="~/Service/CustomControl/UserIdFind.ascx" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="SubUserPageContent" runat="server">
+    <h3>Boosters</h3>
+    <uc:UserIdFind ID="UserIdFinder_" runat="server" />
+    <table class="grid">
+        <tr><th><asp:Label ID="LOCAL_BOOSTER_ID" runat="server" Text="Booster ID" /></th><th><asp:Label ID="LOCAL_ITEM_CODENAME" runat="server" Text="Item" /></th><th><asp:Label ID="LOCAL_END_TIME" runat="server" Text="End time" /></th></tr>
+        <tr><td><asp:Label ID="Label_BoosterID1" runat="server" /></td><td><asp:Label ID="Label_ItemCodename1" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime1" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime1_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender1" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID2" runat="server" /></td><td><asp:Label ID="Label_ItemCodename2" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime2" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime2_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender2" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID3" runat="server" /></td><td><asp:Label ID="Label_ItemCodename3" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime3" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime3_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender3" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID4" runat="server" /></td><td><asp:Label ID="Label_ItemCodename4" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime4" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime4_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender4" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID5" runat="server" /></td><td><asp:Label ID="Label_ItemCodename5" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime5" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime5_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender5" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID6" runat="server" /></td><td><asp:Label ID="Label_ItemCodename6" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime6" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime6_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender6" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID7" runat="server" /></td><td><asp:Label ID="Label_ItemCodename7" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime7" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime7_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender7" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID8" runat="server" /></td><td><asp:Label ID="Label_ItemCodename8" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime8" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime8_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender8" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID9" runat="server" /></td><td><asp:Label ID="Label_ItemCodename9" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime9" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime9_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender9" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+        <tr><td><asp:Label ID="Label_BoosterID10" runat="server" /></td><td><asp:Label ID="Label_ItemCodename10" runat="server" /></td><td><asp:TextBox ID="TextBox_EndTime10" runat="server" AutoPostBack="true" OnTextChanged="TextBox_EndTime10_TextChanged" Visible="false" /> <asp:Image ID="Img_Calender10" runat="server" AlternateText="yyyy-MM-dd HH:mm:ss" Visible="false" /></td></tr>
+    </table>
+    <asp:Button ID="LOCAL_BUTTON_SAVE" runat="server" Text="Save" OnClick="Button_Save_Click" />
+    <uc:MessageBox ID="MessageBox_Notice" runat="server" Type="notice" />
+    <uc:MessageBox ID="MessageBox_Save" runat="server" Type="select" />
+</asp:Content>
