@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Threading;
 using Xunit;
 
 /// <summary>
@@ -29,29 +27,14 @@ public partial class BanPageTests
                 "INSERT IGNORE INTO BS_BT_RND_BOX (seq_num, ITEM_CODE_NAME, CUBE_CODE_NAME, JACKPOT_GUARANTEE_COUNT) VALUES (7900001, 'BANTEST_BOX', 'BANTEST_CUBE', 79);");
             string gm_id, nick;
             NewPlayer(out nick, 1, null);
-            using (var browser = NewGm(out gm_id))
+            Browser.RestartUntil(() =>
             {
-                Func<bool> loaded = () => { Find(browser, RandomBox, nick); return browser.Post(None, "Button_Register").Contains("BANTEST_BOX"); };
-                if (!loaded())
+                using (var browser = NewGm(out gm_id))
                 {
-                    File.SetLastWriteTimeUtc(Path.Combine(Root.Path, "002_GameData/site/Web.config"), DateTime.UtcNow);
-                    for (DateTime until = DateTime.Now.AddMinutes(3); ; Thread.Sleep(1000))
-                    {
-                        try
-                        {
-                            using (var again = NewGm(out gm_id))
-                            {
-                                Find(again, RandomBox, nick);
-                                if (again.Post(None, "Button_Register").Contains("BANTEST_BOX")) break;
-                            }
-                        }
-                        catch (Exception) when (DateTime.Now < until)
-                        {
-                        }
-                        Assert.True(DateTime.Now < until, "the site did not load the reference rows");
-                    }
+                    Find(browser, RandomBox, nick);
+                    return browser.Post(None, "Button_Register").Contains("BANTEST_BOX");
                 }
-            }
+            });
             reference_ready_ = true;
         }
     }

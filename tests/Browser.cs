@@ -37,6 +37,27 @@ public class Browser : IDisposable
         return browser;
     }
 
+    /// <summary>
+    /// The site reads its reference rows only at start. Unless sees() is true already, the site is
+    /// restarted (Web.config touched) and sees() asked again until it is; it should log in anew,
+    /// since a restart ends every session.
+    /// </summary>
+    public static void RestartUntil(Func<bool> sees)
+    {
+        if (Try(sees)) return;
+        File.SetLastWriteTimeUtc(System.IO.Path.Combine(Root.Path, "002_GameData/site/Web.config"), DateTime.UtcNow);
+        for (DateTime until = DateTime.Now.AddMinutes(3); !Try(sees); System.Threading.Thread.Sleep(1000))
+        {
+            if (DateTime.Now > until) throw new TimeoutException("the site did not load the reference rows");
+        }
+    }
+
+    static bool Try(Func<bool> sees)
+    {
+        try { return sees(); }
+        catch (Exception) { return false; }
+    }
+
     public string Get(string path)
     {
         return Read(client_.GetAsync(path).Result);

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using MiniExcelLibs;
 using Xunit;
 
@@ -41,16 +40,11 @@ public class MailPageTests
                 "INSERT IGNORE INTO BS_BT_SEASON_REWARD (seq_num, idx, CODENAME, CALC_TIME, START_TIME, END_TIME) VALUES " + seasons + ";" +
                 "INSERT IGNORE INTO BS_BT_ITEM (seq_num, Service, idx, Codename) VALUES (7700001, 1, 7700001, 'MAILTEST_ITEM_A'), (7700002, 1, 7700002, 'MAILTEST_ITEM_B')," +
                 " (7700003, 1, 7700003, 'MAILTEST_ITEM_C'), (7700004, 1, 7700004, 'MAILTEST_ITEM_D');");
-            using (var browser = Browser.LoggedIn())
+            Browser.RestartUntil(() =>
             {
-                Func<bool> loaded = () => browser.Json(Mail + "/GetItemList", "{\"prefixText\":\"MAILTEST_ITEM_D\",\"count\":10}").Contains("MAILTEST_ITEM_D");
-                if (!loaded())
-                {
-                    File.SetLastWriteTimeUtc(Path.Combine(Root.Path, "002_GameData/site/Web.config"), DateTime.UtcNow);
-                    for (DateTime until = DateTime.Now.AddMinutes(3); !loaded(); Thread.Sleep(1000))
-                        Assert.True(DateTime.Now < until, "the site did not load the reference rows");
-                }
-            }
+                using (var browser = Browser.LoggedIn())
+                    return browser.Json(Mail + "/GetItemList", "{\"prefixText\":\"MAILTEST_ITEM_D\",\"count\":10}").Contains("MAILTEST_ITEM_D");
+            });
             reference_ready_ = true;
         }
     }

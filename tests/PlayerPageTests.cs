@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 /// <summary>
@@ -38,16 +36,11 @@ public class PlayerPageTests
                 $"INSERT IGNORE INTO BS_BT_MODE (seq_num, idx, Codename, CATEGORY) VALUES ({RefId}, {RefId}, 'PLAYERTEST_MODE', 1);" +
                 $"INSERT IGNORE INTO BS_BT_STAT_GROUP (ID, WEAPON_GROUP_NAME) VALUES ({RefId}, 'PLAYERTEST_GROUP');" +
                 $"INSERT IGNORE INTO BS_BT_BOOSTER (seq_num, SERVICE, idx, CODE_NAME, BOOSTER_TYPE, DAY_INFO, BUFF_EXP, BUFF_GOLD, ITEM_CODENAME) VALUES ({RefId}, 1, {RefId}, 'PLAYERTEST_BOOSTER', 0, 0, 0, 0, 'PLAYERTEST_ITEM_A');");
-            using (var browser = Browser.LoggedIn())
+            Browser.RestartUntil(() =>
             {
-                Func<bool> loaded = () => browser.Get(ItemPage).Contains("PLAYERTEST_ITEM_A");
-                if (!loaded())
-                {
-                    File.SetLastWriteTimeUtc(Path.Combine(Root.Path, "002_GameData/site/Web.config"), DateTime.UtcNow);
-                    for (DateTime until = DateTime.Now.AddMinutes(3); !loaded(); Thread.Sleep(1000))
-                        Assert.True(DateTime.Now < until, "the site did not load the reference rows");
-                }
-            }
+                using (var browser = Browser.LoggedIn())
+                    return browser.Get(ItemPage).Contains("PLAYERTEST_ITEM_A");
+            });
             reference_ready_ = true;
         }
     }
