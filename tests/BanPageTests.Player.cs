@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Xunit;
+using static Pages;
 
 /// <summary>
 /// Match penalties, channel-entry penalties and random-box open counters of a player. The game reference rows
@@ -26,7 +27,7 @@ public partial class BanPageTests
                 "INSERT IGNORE INTO BS_BT_ITEM (seq_num, Service, idx, Codename) VALUES (7900001, 1, 7900001, 'BANTEST_BOX');" +
                 "INSERT IGNORE INTO BS_BT_RND_BOX (seq_num, ITEM_CODE_NAME, CUBE_CODE_NAME, JACKPOT_GUARANTEE_COUNT) VALUES (7900001, 'BANTEST_BOX', 'BANTEST_CUBE', 79);");
             string gm_id, nick;
-            NewPlayer(out nick, 1, null);
+            NewPlayer(out nick, 1);
             Browser.RestartUntil(() =>
             {
                 using (var browser = NewGm(out gm_id))
@@ -50,7 +51,7 @@ public partial class BanPageTests
     public void Penalty_ListShowsThePlayersPenalties()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_PENALTY VALUES ({id}, 4, 1, 10, 5, '2030-01-02 03:04:05'), ({id}, 2, 0, 20, 6, '2031-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -64,7 +65,7 @@ public partial class BanPageTests
     public void Penalty_IsEdited()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_PENALTY VALUES ({id}, 4, 1, 10, 5, '2030-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -85,7 +86,7 @@ public partial class BanPageTests
     public void Penalty_IsDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_PENALTY VALUES ({id}, 4, 1, 10, 5, '2030-01-02 03:04:05'), ({id}, 6, 1, 10, 5, '2030-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -103,7 +104,7 @@ public partial class BanPageTests
     {
         Reference();
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Penalty, nick);
@@ -125,7 +126,7 @@ public partial class BanPageTests
     {
         Reference();
         string gm_id, nick;
-        int id = NewPlayer(out nick, 2, null);
+        int id = NewPlayer(out nick, 2);
         Game($"INSERT INTO BS_GT_PENALTY VALUES ({id}, 4, 1, 10, 5, '2030-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -156,7 +157,7 @@ public partial class BanPageTests
     public void ChannelPenalty_ListShowsTheChannelTypes()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_PENALTY_CHANNEL_ENTER VALUES ({id}, 2, '2030-01-02 03:04:05'), ({id}, 4, '2031-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -170,7 +171,7 @@ public partial class BanPageTests
     public void ChannelPenalty_IsEdited()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_PENALTY_CHANNEL_ENTER VALUES ({id}, 2, '2030-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -188,7 +189,7 @@ public partial class BanPageTests
     public void ChannelPenalty_IsDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_PENALTY_CHANNEL_ENTER VALUES ({id}, 2, '2030-01-02 03:04:05'), ({id}, 4, '2031-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -204,7 +205,7 @@ public partial class BanPageTests
     public void ChannelPenalty_IsRegisteredForATypeNotYetPresent()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_PENALTY_CHANNEL_ENTER VALUES ({id}, 4, '2031-01-02 03:04:05');");
         using (var browser = NewGm(out gm_id))
         {
@@ -222,8 +223,8 @@ public partial class BanPageTests
     public void ChannelPenalty_ErrorPaths()
     {
         string gm_id, nick, full;
-        int id = NewPlayer(out nick, 1, null);
-        int full_id = NewPlayer(out full, 1, null);
+        int id = NewPlayer(out nick, 1);
+        int full_id = NewPlayer(out full, 1);
         Game($"INSERT INTO BS_GT_PENALTY_CHANNEL_ENTER VALUES ({full_id}, 0, NULL), ({full_id}, 1, NULL), ({full_id}, 2, NULL), ({full_id}, 3, NULL), ({full_id}, 4, NULL), ({full_id}, 5, NULL);");
         using (var browser = NewGm(out gm_id))
         {
@@ -254,7 +255,7 @@ public partial class BanPageTests
     {
         Reference();
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_RANDOM_BOX (USER_ID, RANDOM_BOX_REF_ITEM_ID, OPEN_COUNT, TOTAL_OPEN_COUNT, NORMAL_JACKPOT_COUNT, GUARANTEE_JACKPOT_COUNT) VALUES ({id}, 7900001, 4, 9, 1, 2);");
         using (var browser = NewGm(out gm_id))
         {
@@ -268,7 +269,7 @@ public partial class BanPageTests
     {
         Reference();
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_RANDOM_BOX (USER_ID, RANDOM_BOX_REF_ITEM_ID, OPEN_COUNT, TOTAL_OPEN_COUNT, NORMAL_JACKPOT_COUNT, GUARANTEE_JACKPOT_COUNT) VALUES ({id}, 7900001, 4, 9, 1, 2);");
         using (var browser = NewGm(out gm_id))
         {
@@ -287,7 +288,7 @@ public partial class BanPageTests
     {
         Reference();
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         Game($"INSERT INTO BS_GT_RANDOM_BOX (USER_ID, RANDOM_BOX_REF_ITEM_ID, OPEN_COUNT, TOTAL_OPEN_COUNT, NORMAL_JACKPOT_COUNT, GUARANTEE_JACKPOT_COUNT) VALUES ({id}, 7900001, 4, 9, 1, 2);");
         using (var browser = NewGm(out gm_id))
         {
@@ -304,7 +305,7 @@ public partial class BanPageTests
     {
         Reference();
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1, null);
+        int id = NewPlayer(out nick, 1);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, RandomBox, nick);
@@ -326,7 +327,7 @@ public partial class BanPageTests
     {
         Reference();
         string gm_id, nick;
-        int id = NewPlayer(out nick, 2, null);
+        int id = NewPlayer(out nick, 2);
         using (var browser = NewGm(out gm_id))
         {
             browser.Get(RandomBox);

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
+using static Pages;
 
 /// <summary>
 /// Publisher account pages (Pages/Account), ban pages (Pages/Ban) and the penalty and random-box pages
@@ -18,53 +17,6 @@ public partial class BanPageTests
     const string BanUser = "Pages/Ban/BanUser.aspx";
     const string BanCategory = "Pages/Ban/BanCategory.aspx";
     const string BanHistory = "Pages/Ban/BanHistory.aspx";
-    static readonly string ServerLog = Path.Combine(Root.Path, ".run/logs/gameserver.log");
-    static readonly Dictionary<string, string> None = new Dictionary<string, string>();
-
-    static Dictionary<string, string> F(params string[] pairs)
-    {
-        var fields = new Dictionary<string, string>();
-        for (int i = 0; i < pairs.Length; i += 2)
-            fields[pairs[i]] = pairs[i + 1];
-        return fields;
-    }
-
-    /// <summary>
-    /// Logs in as a new GM account (grade 0 Admin, 1 Manager, 2 User; accessable = publisher bits).
-    /// </summary>
-    static Browser NewGm(out string gm_id, int grade = 1, int accessable = 7)
-    {
-        string account = Db.Unique("gm");
-        Db.Exec("ServiceDB", $"INSERT INTO BS_GT_ACCOUNT (ACCOUNT, PASSWORD, GRADE, REGION, REG_TIME, ACCESSABLE) VALUES ('{account}', MD5('pw'), {grade}, 0, NOW(), {accessable});");
-        gm_id = Db.Exec("ServiceDB", $"SELECT ID FROM BS_GT_ACCOUNT WHERE ACCOUNT = '{account}';");
-        return Browser.LoggedIn(account, "pw");
-    }
-
-    /// <summary>
-    /// A player of the publisher (0 Selteza, 1 Steam, 2 Lansato) with its publisher account of the grade
-    /// (3 = Normal), unless grade is null.
-    /// </summary>
-    static int NewPlayer(out string nick, int publisher, int? grade = 3, string ban = "NULL")
-    {
-        nick = Db.Unique("b");
-        int id = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, int.MaxValue);
-        Db.Exec("GameDB", $"INSERT INTO BS_GT_USER (ID, NICK, REG_TIME, EXP_POINT, GAME_MONEY, ACTIVE_PRESET, GRADE, PUBLISHER) VALUES ({id}, '{nick}', NOW(), 0, 0, 0, 0, {publisher});");
-        if (grade == null)
-            return id;
-        if (publisher == 0)
-            Db.Exec("AccountDB", $"INSERT INTO BS_AT_USER (id, account, password, primary_security_id) VALUES ({id}, 'sel{id}', 'x', {grade});");
-        if (publisher == 1)
-            Db.Exec("AccountDB", $"INSERT INTO BS_AT_STEAM_USER (STEAM_ID, GSN, GRADE, REG_TIME, BAN_EXPIRATION_TIME, BAN_ID, BAN_STEP) VALUES ({76561190000000000L + id}, {id}, {grade}, '2020-01-02 03:04:05', {ban}, 5, 1);");
-        if (publisher == 2)
-            Db.Exec("AccountDB", $"INSERT INTO BS_AT_LANSATO_USER (ACCOUNT, GSN, GRADE, REG_TIME, BAN_EXPIRATION_TIME, BAN_ID, BAN_STEP) VALUES ('lan{id}', {id}, {grade}, '2020-01-02 03:04:05', {ban}, 5, 1);");
-        return id;
-    }
-
-    static string Find(Browser browser, string page, string nick)
-    {
-        browser.Get(page);
-        return browser.Post(F("TextBox_SearchNick", nick), "UserIdFinder_$LOCAL_BUTTON_SEARCH");
-    }
 
     /// <summary>
     /// A ban category of its own: step 1 = 7 days, step 2 = 30 days.
@@ -94,42 +46,9 @@ public partial class BanPageTests
                 Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]+>", "")).Replace("&nbsp", " "), "\\s+", " ").Trim())), row.Value));
     }
 
-    static string Value(Browser browser, string id)
-    {
-        var tag = Regex.Match(browser.Html, "<input[^>]*name=\"[^\"]*\\$" + id + "\"[^>]*>").Value;
-        return WebUtility.HtmlDecode(Regex.Match(tag, "value=\"([^\"]*)\"").Groups[1].Value);
-    }
-
     static string Account(string sql)
     {
         return Db.Exec("AccountDB", sql);
-    }
-
-    static long LogEnd()
-    {
-        return new FileInfo(ServerLog).Length;
-    }
-
-    /// <summary>
-    /// The first line the game-server stand-in printed after offset that contains part, or null after the wait.
-    /// </summary>
-    static string ServerLine(long offset, string part, int seconds = 10)
-    {
-        for (DateTime until = DateTime.Now.AddSeconds(seconds); ; Thread.Sleep(200))
-        {
-            using (var stream = new FileStream(ServerLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
-            {
-                stream.Seek(Math.Min(offset, stream.Length), SeekOrigin.Begin);
-                string line = new StreamReader(stream).ReadToEnd().Split('\n').FirstOrDefault(l => l.Contains(part));
-                if (line != null || DateTime.Now > until)
-                    return line;
-            }
-        }
-    }
-
-    static string GmLog(string gm_id, Logger.GM_JOB_TYPE type)
-    {
-        return Db.Exec("ServiceDB", $"SELECT PARAM FROM BS_LT_GM_ACTION WHERE WORKER_ID = {gm_id} AND JOB_TYPE = {(int)type};");
     }
 
     static string Page(int publisher)
@@ -214,7 +133,7 @@ public partial class BanPageTests
     {
         string gm_id, nick;
         int id = NewPlayer(out nick, 0, 3);
-        int other = NewPlayer(out string no_account, 0, null);
+        int other = NewPlayer(out string no_account, 0);
         using (var browser = NewGm(out gm_id))
         {
             // a player without a Selteza account
@@ -255,7 +174,7 @@ public partial class BanPageTests
     public void Publisher_GradeIsChanged(int publisher)
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, publisher);
+        int id = NewPlayer(out nick, publisher, 3);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Page(publisher), nick);
@@ -272,7 +191,7 @@ public partial class BanPageTests
     public void Publisher_BanTakesTheNextStepOfTheCategoryAndKicks(int publisher)
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, publisher);
+        int id = NewPlayer(out nick, publisher, 3);
         int category = NewCategory();
         Account($"INSERT INTO BS_LT_BAN_HISTORY (TIME, TARGET_GSN, GM_ID, EVENT, BAN_EXPIRATION_TIME, BAN_ID, BAN_STEP) VALUES ('2021-01-01', {id}, 0, 'BAN', '2021-01-08', {category}, 1);");
         using (var browser = NewGm(out gm_id))
@@ -317,7 +236,7 @@ public partial class BanPageTests
     public void Publisher_DeleteRemovesTheAccountAndThePlayer(int publisher)
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, publisher);
+        int id = NewPlayer(out nick, publisher, 3);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Page(publisher), nick);
@@ -333,7 +252,7 @@ public partial class BanPageTests
     public void Publisher_KickSendsTheReasonChosenInTheDevelopPopup(int publisher)
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, publisher);
+        int id = NewPlayer(out nick, publisher, 3);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Page(publisher), nick);
@@ -352,7 +271,7 @@ public partial class BanPageTests
     {
         string gm_id, nick, no_account;
         int id = NewPlayer(out nick, publisher, 2);
-        NewPlayer(out no_account, publisher, null);
+        NewPlayer(out no_account, publisher);
         int category = NewCategory();
         using (var browser = NewGm(out gm_id))
         {
@@ -398,8 +317,8 @@ public partial class BanPageTests
     public void BanUser_BansTheListedPlayersKicksThemAndListsTheRefusedOnes()
     {
         string gm_id, steam, lansato, gm_grade, selteza, banned;
-        int steam_id = NewPlayer(out steam, 1);
-        int lansato_id = NewPlayer(out lansato, 2);
+        int steam_id = NewPlayer(out steam, 1, 3);
+        int lansato_id = NewPlayer(out lansato, 2, 3);
         NewPlayer(out gm_grade, 1, 2);
         NewPlayer(out selteza, 0, 3);
         NewPlayer(out banned, 2, 3, "'2030-01-01'");
@@ -431,7 +350,7 @@ public partial class BanPageTests
         string gm_id, steam, lansato, free;
         int steam_id = NewPlayer(out steam, 1, 3, "'2030-01-01'");
         int lansato_id = NewPlayer(out lansato, 2, 3, "'1900-01-01'");
-        NewPlayer(out free, 1);
+        NewPlayer(out free, 1, 3);
         using (var browser = NewGm(out gm_id))
         {
             browser.Get(BanUser);
@@ -455,7 +374,7 @@ public partial class BanPageTests
     public void BanUser_NicknamesAreCompleted()
     {
         string gm_id, nick;
-        NewPlayer(out nick, 1);
+        NewPlayer(out nick, 1, 3);
         using (var browser = NewGm(out gm_id))
         {
             string json = browser.Json(BanUser + "/GetUserList", "{\"prefixText\":\"" + nick.Substring(1) + "\",\"count\":10}");
@@ -467,8 +386,8 @@ public partial class BanPageTests
     public void BanUser_ErrorPaths()
     {
         string gm_id, steam, lansato;
-        NewPlayer(out steam, 1);
-        NewPlayer(out lansato, 2);
+        NewPlayer(out steam, 1, 3);
+        NewPlayer(out lansato, 2, 3);
         int category = NewCategory();
         // a GM without the Lansato right: that player is refused, and with nobody left nothing is banned
         using (var browser = NewGm(out gm_id, 1, 1 << 1))
@@ -588,7 +507,7 @@ public partial class BanPageTests
     public void BanHistory_ShowsThePlayersBansNewestFirstByNickOrGsn()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick, 1);
+        int id = NewPlayer(out nick, 1, 3);
         using (var browser = NewGm(out gm_id))
         {
             string gm = Db.Exec("ServiceDB", $"SELECT ACCOUNT FROM BS_GT_ACCOUNT WHERE ID = {gm_id};");

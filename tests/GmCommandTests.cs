@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -9,6 +8,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
+using static Pages;
 
 /// <summary>
 /// GM commands and scheduled notices (Pages/GMCommand) through the running site. What reaches the game
@@ -19,64 +19,10 @@ public class GmCommandTests
     const string GmCommand = "Pages/GMCommand/Page_GMCommand.aspx";
     const string Schedule = "Pages/GMCommand/Page_Schedule.aspx";
     const string ScheduleList = "Pages/GMCommand/Page_ScheduleList.aspx";
-    static readonly string ServerLog = Path.Combine(Root.Path, ".run/logs/gameserver.log");
-    static readonly Dictionary<string, string> None = new Dictionary<string, string>();
-
-    /// <summary>
-    /// Logs in as a new GM account, so the GM log rows of a test are told apart by WORKER_ID.
-    /// </summary>
-    static Browser NewGm(out string gm_id, int grade = 1, int accessable = 7)
-    {
-        string account = Db.Unique("gm");
-        Db.Exec("ServiceDB", $"INSERT INTO BS_GT_ACCOUNT (ACCOUNT, PASSWORD, GRADE, REGION, REG_TIME, ACCESSABLE) VALUES ('{account}', MD5('pw'), {grade}, 0, NOW(), {accessable});");
-        gm_id = Db.Exec("ServiceDB", $"SELECT ID FROM BS_GT_ACCOUNT WHERE ACCOUNT = '{account}';");
-        return Browser.LoggedIn(account, "pw");
-    }
-
-    static int NewPlayer(out string nick, int publisher = 1)
-    {
-        nick = Db.Unique("p");
-        int id = new Random().Next(100000000, int.MaxValue);
-        Db.Exec("GameDB", $"INSERT INTO BS_GT_USER (ID, NICK, REG_TIME, EXP_POINT, GAME_MONEY, ACTIVE_PRESET, GRADE, PUBLISHER) VALUES ({id}, '{nick}', NOW(), 0, 0, 0, 0, {publisher});");
-        return id;
-    }
-
-    static long LogEnd()
-    {
-        return new FileInfo(ServerLog).Length;
-    }
-
-    /// <summary>
-    /// The first line the stand-in printed after offset that contains part, or null after the wait.
-    /// </summary>
-    static string ServerLine(long offset, string part, int seconds = 10)
-    {
-        for (DateTime until = DateTime.Now.AddSeconds(seconds); ; Thread.Sleep(200))
-        {
-            using (var stream = new FileStream(ServerLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
-            {
-                stream.Seek(Math.Min(offset, stream.Length), SeekOrigin.Begin);
-                string line = new StreamReader(stream).ReadToEnd().Split('\n').FirstOrDefault(l => l.Contains(part));
-                if (line != null || DateTime.Now > until)
-                    return line;
-            }
-        }
-    }
-
-    static string GmLog(string gm_id, Logger.GM_JOB_TYPE type)
-    {
-        return Db.Exec("ServiceDB", $"SELECT PARAM FROM BS_LT_GM_ACTION WHERE WORKER_ID = {gm_id} AND JOB_TYPE = {(int)type};");
-    }
 
     static string Penalty(int id)
     {
         return Db.Exec("GameDB", $"SELECT EXPIRATION_TIME FROM BS_GT_PENALTY_CHATTING WHERE USER_ID = {id};");
-    }
-
-    static void FindPlayer(Browser browser, string nick)
-    {
-        browser.Get(GmCommand);
-        browser.Post(new Dictionary<string, string> { { "TextBox_SearchNick", nick } }, "UserIdFinder_$LOCAL_BUTTON_SEARCH");
     }
 
     [Fact]
@@ -147,7 +93,7 @@ public class GmCommandTests
         int id = NewPlayer(out nick);
         using (var browser = NewGm(out gm_id))
         {
-            FindPlayer(browser, nick);
+            Find(browser, GmCommand, nick);
             Assert.Contains("ChatBlockState\">UnBlock<", browser.Html);
 
             long offset = LogEnd();
@@ -246,7 +192,7 @@ public class GmCommandTests
             browser.Post(new Dictionary<string, string> { { "TextBox_Reservation_Time", "" }, { "TextBox_AllChannelNotice_Msg", "x" } }, "Button_Register");
             Assert.Contains("Time format not correct.", browser.Html);
 
-            FindPlayer(browser, nick);
+            Find(browser, GmCommand, nick);
             browser.Post(new Dictionary<string, string> { { "AddPenaltyTimeValueTextBox", "" } }, "TextTimeChatBlockAcceptButton");
             Assert.Contains("alert(\"Chat Block Accept Failed. Invalid Block Value\")", browser.Html);
             Assert.Equal("", Penalty(id));
@@ -258,7 +204,7 @@ public class GmCommandTests
     {
         using (var browser = Browser.LoggedIn())
         {
-            FindPlayer(browser, Db.Unique("nobody"));
+            Find(browser, GmCommand, Db.Unique("nobody"));
             Assert.Contains("User Not Found", browser.Html);
             Assert.Contains("Label_GSN\"></span>", browser.Html);
         }
@@ -279,7 +225,7 @@ public class GmCommandTests
         int id = NewPlayer(out nick, 1);
         using (var browser = NewGm(out gm_id, 1, 1))
         {
-            FindPlayer(browser, nick);
+            Find(browser, GmCommand, nick);
             browser.Post(new Dictionary<string, string> { { "AddPenaltyTimeValueTextBox", "2" }, { "DropDownList_Add_Type", "2" } }, "TextTimeChatBlockAcceptButton");
             Assert.Contains("Do not access this user! Check Access permission", browser.Html);
             Assert.Equal("", Penalty(id));

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Pages;
 
 /// <summary>
 /// The tool's own log pages: the GM action log (Pages/Log/GMLog.aspx), all complaints (Pages/Log/Page_Complaint.aspx)
@@ -9,13 +10,6 @@ using Xunit;
 /// </summary>
 public partial class LogPageTests
 {
-    static string NewGmAccount()
-    {
-        string account = Db.Unique("gm");
-        Db.Exec("ServiceDB", $"INSERT INTO BS_GT_ACCOUNT (ACCOUNT, PASSWORD, GRADE, REGION, ACCESSABLE) VALUES ('{account}', MD5('pw'), 1, 0, 7);");
-        return account;
-    }
-
     static string Notice(Browser browser)
     {
         return Regex.Match(browser.Html, "_Panel_MessageBox\" class=\"popup\" style=\"(?:(?!display:none)[^\"])*\">\\s*<p><span[^>]*>([^<]*)</span>").Groups[1].Value;
@@ -24,8 +18,7 @@ public partial class LogPageTests
     [Fact]
     public void GmLog_ShowsOneGmsActionsFilteredByType()
     {
-        string account = NewGmAccount();
-        string gm_id = Db.Exec("ServiceDB", $"SELECT ID FROM BS_GT_ACCOUNT WHERE ACCOUNT = '{account}';");
+        string account = NewGmAccount(out string gm_id);
         Db.Exec("ServiceDB", "INSERT INTO BS_LT_GM_ACTION (TIME, WORKER_ID, JOB_TYPE, PARAM) VALUES" +
                              $" (NOW(3) - INTERVAL 1 MINUTE, {gm_id}, {(int)Logger.GM_JOB_TYPE.MAIL_SEND}, '{{\"mail_title\":\"m1\"}}')," +
                              $" (NOW(3) - INTERVAL 2 MINUTE, {gm_id}, {(int)Logger.GM_JOB_TYPE.ACCOUNT_USER_KICK}, '{{\"gsn\":5}}');");

@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using MiniExcelLibs;
 using Xunit;
+using static Pages;
 
 /// <summary>
 /// Mail, mailbox, random box pick-up events and season rewards through the running site. The game
@@ -19,7 +20,6 @@ public class MailPageTests
     const string MailBox = "Pages/User/CharacterInfo/MailBox.aspx";
     const string Pickup = "Pages/Event/PickupEvent.aspx";
     const string Season = "Pages/Event/Page_SeasonReward.aspx";
-    static readonly Dictionary<string, string> None = new Dictionary<string, string>();
     static bool reference_ready_;
 
     public MailPageTests()
@@ -49,30 +49,6 @@ public class MailPageTests
         }
     }
 
-    static Browser NewGm(out string gm_id, int grade = 1, int accessable = 7)
-    {
-        string account = Db.Unique("gm");
-        Db.Exec("ServiceDB", $"INSERT INTO BS_GT_ACCOUNT (ACCOUNT, PASSWORD, GRADE, REGION, REG_TIME, ACCESSABLE) VALUES ('{account}', MD5('pw'), {grade}, 0, NOW(), {accessable});");
-        gm_id = Db.Exec("ServiceDB", $"SELECT ID FROM BS_GT_ACCOUNT WHERE ACCOUNT = '{account}';");
-        return Browser.LoggedIn(account, "pw");
-    }
-
-    static int NewPlayer(out string nick, int publisher = 1)
-    {
-        nick = Db.Unique("p");
-        int id = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, int.MaxValue);
-        Db.Exec("GameDB", $"INSERT INTO BS_GT_USER (ID, NICK, REG_TIME, EXP_POINT, GAME_MONEY, ACTIVE_PRESET, GRADE, PUBLISHER) VALUES ({id}, '{nick}', NOW(), 0, 0, 0, 0, {publisher});");
-        return id;
-    }
-
-    static Dictionary<string, string> Fields(params string[] pairs)
-    {
-        var fields = new Dictionary<string, string>();
-        for (int i = 0; i < pairs.Length; i += 2)
-            fields[pairs[i]] = pairs[i + 1];
-        return fields;
-    }
-
     /// <summary>
     /// Clicks a LinkButton (or raises a control's postback) as its __doPostBack link does.
     /// </summary>
@@ -80,7 +56,7 @@ public class MailPageTests
     {
         string target = Regex.Match(browser.Html, "__doPostBack\\(&#39;([^&]*\\$" + Regex.Escape(id) + ")&#39;").Groups[1].Value;
         Assert.False(target == "", id + " is not on the page");
-        return browser.Post(Fields("__EVENTTARGET", target, "__EVENTARGUMENT", ""));
+        return browser.Post(F("__EVENTTARGET", target, "__EVENTARGUMENT", ""));
     }
 
     static string Notice(Browser browser)
@@ -111,14 +87,14 @@ public class MailPageTests
         int a = NewPlayer(out string nick_a), b = NewPlayer(out _);
         string title = Db.Unique("t");
         gm.Get(Mail);
-        gm.Post(Fields("TextBox_ItemCodeName", "MAILTEST_ITEM_A", "AttachItemType", "1", "TextBox_AttachItemValue", "3"), "Button_AttachItem");
-        gm.Post(Fields("TextBox_ItemCodeName", "MAILTEST_ITEM_B", "AttachItemType", "0", "TextBox_AttachItemValue", "72"), "Button_AttachItem");
+        gm.Post(F("TextBox_ItemCodeName", "MAILTEST_ITEM_A", "AttachItemType", "1", "TextBox_AttachItemValue", "3"), "Button_AttachItem");
+        gm.Post(F("TextBox_ItemCodeName", "MAILTEST_ITEM_B", "AttachItemType", "0", "TextBox_AttachItemValue", "72"), "Button_AttachItem");
         Assert.Contains("MAILTEST_ITEM_A - 3 EA", gm.Html);
-        gm.Post(Fields("TextBox_SearchNickName", nick_a), "Button_Search");
+        gm.Post(F("TextBox_SearchNickName", nick_a), "Button_Search");
         Assert.Equal(a.ToString(), Field(gm, "TextBox_UserID"));
         gm.Post(None, "Button_AddSendMailUser");
-        gm.Post(Fields("TextBox_UserID", b.ToString()), "Button_AddSendMailUser");
-        gm.Post(Fields("TextBox_Title", title, "TextBox_Message", "hello", "TextBox_AttachGameMoney", "500", "TextBox_Gcoin", "4"), "Button_SendMail");
+        gm.Post(F("TextBox_UserID", b.ToString()), "Button_AddSendMailUser");
+        gm.Post(F("TextBox_Title", title, "TextBox_Message", "hello", "TextBox_AttachGameMoney", "500", "TextBox_Gcoin", "4"), "Button_SendMail");
 
         Assert.Contains($"user_id={a}, result=ok", gm.Html);
         Assert.Contains($"user_id={b}, result=ok", gm.Html);
@@ -146,7 +122,7 @@ public class MailPageTests
         Assert.Contains("MAILTEST_ITEM_C - 48 H", gm.Html);
         Assert.Contains("MAILTEST_ITEM_D - 5 EA", gm.Html);
 
-        gm.Post(Fields("TextBox_Title", title, "TextBox_Message", "sheet", "TextBox_UserID", a.ToString()), "Button_AddSendMailUser");
+        gm.Post(F("TextBox_Title", title, "TextBox_Message", "sheet", "TextBox_UserID", a.ToString()), "Button_AddSendMailUser");
         gm.Post(None, "Button_SendMail");
         Assert.Contains($"user_id={a}, result=ok", gm.Html);
         Assert.EndsWith("\t2\t7700003\t48\t0\t7700004\t5\t1", Mailbox($"TITLE = '{title}'"));
@@ -158,14 +134,14 @@ public class MailPageTests
         var gm = NewGm(out string gm_id);
         int a = NewPlayer(out _);
         gm.Get(Mail);
-        gm.Post(Fields("ListBox_Rewards", "MAILTEST_REWARD", "TextBox_Message", ""), "Button_Accept");
+        gm.Post(F("ListBox_Rewards", "MAILTEST_REWARD", "TextBox_Message", ""), "Button_Accept");
         Assert.Equal("MAILTEST_FORM_TITLE", Field(gm, "TextBox_Title"));
         Assert.Equal("MAILTEST_PC", Field(gm, "TextBox_ProvideCode"));
         Assert.Equal("700", Field(gm, "TextBox_AttachGameMoney"));
         Assert.Contains("selected=\"selected\" value=\"5\">IN_GAME_REWARD", gm.Html);
 
         string since = Db.Exec("GameDB", "SELECT COALESCE(MAX(ID), 0) FROM BS_GT_MAILBOX;");
-        gm.Post(Fields("TextBox_UserID", a.ToString()), "Button_AddSendMailUser");
+        gm.Post(F("TextBox_UserID", a.ToString()), "Button_AddSendMailUser");
         gm.Post(None, "Button_SendMail");
         Assert.Contains($"user_id={a}, result=ok", gm.Html);
         Assert.Equal($"{a}\t5\tMAILTEST_PC\t{gm_id}\tGMTOOL\t700\t7\t3\t2\t1\t2\t7700001\t24\t0\t7700002\t2\t1", Mailbox($"ID > {since} AND USER_ID = {a}"));
@@ -190,9 +166,9 @@ public class MailPageTests
         Db.Exec("GameDB", $"DELETE FROM BS_GT_USER WHERE ID = {unknown};");
         string title = Db.Unique("t");
         gm.Get(Mail);
-        gm.Post(Fields("TextBox_ItemCodeName", "NO_SUCH_ITEM", "TextBox_AttachItemValue", "1"), "Button_AttachItem");
-        gm.Post(Fields("TextBox_ItemCodeName", "MAILTEST_ITEM_A", "TextBox_AttachItemValue", "1"), "Button_AttachItem");
-        gm.Post(Fields("TextBox_ItemCodeName", "MAILTEST_ITEM_A", "TextBox_AttachItemValue", "2"), "Button_AttachItem");
+        gm.Post(F("TextBox_ItemCodeName", "NO_SUCH_ITEM", "TextBox_AttachItemValue", "1"), "Button_AttachItem");
+        gm.Post(F("TextBox_ItemCodeName", "MAILTEST_ITEM_A", "TextBox_AttachItemValue", "1"), "Button_AttachItem");
+        gm.Post(F("TextBox_ItemCodeName", "MAILTEST_ITEM_A", "TextBox_AttachItemValue", "2"), "Button_AttachItem");
         Assert.Contains("can't duplicate item attach", Notice(gm));
         Assert.DoesNotContain("NO_SUCH_ITEM", Regex.Match(gm.Html, "ListBox_AttchItems\".*?</select>", RegexOptions.Singleline).Value);
         var sheet = new MemoryStream();
@@ -200,11 +176,11 @@ public class MailPageTests
         gm.Post(None, "Button_XlsxFileLoad", "FileLoad_Excels", sheet.ToArray(), "bad.xlsx");
         Assert.Contains("ITEM_TYPE and VALUE is not valid!", Notice(gm));
 
-        gm.Post(Fields("TextBox_Message", "m", "TextBox_SendUsers", steam.ToString()), "Button_SendMail");
+        gm.Post(F("TextBox_Message", "m", "TextBox_SendUsers", steam.ToString()), "Button_SendMail");
         Assert.Matches("TextBox_Title\"[^>]*background-color:Red", gm.Html);
         Assert.Equal("0", Db.Exec("GameDB", $"SELECT COUNT(*) FROM BS_GT_MAILBOX WHERE USER_ID = {steam};"));
 
-        gm.Post(Fields("TextBox_Title", title, "TextBox_Message", "m", "TextBox_SendUsers", $"{unknown}\n{selteza}\n{steam}"), "Button_SendMail");
+        gm.Post(F("TextBox_Title", title, "TextBox_Message", "m", "TextBox_SendUsers", $"{unknown}\n{selteza}\n{steam}"), "Button_SendMail");
         Assert.Contains($"user_id={unknown}, result=1", Field(gm, "TextBox_SendResult"));
         Assert.Contains($"user_id={selteza}, result=Don't access {selteza_nick}", Field(gm, "TextBox_SendResult"));
         Assert.Equal(steam.ToString(), Db.Exec("GameDB", $"SELECT USER_ID FROM BS_GT_MAILBOX WHERE TITLE = '{title}';"));
@@ -223,19 +199,13 @@ public class MailPageTests
             $" {money}, {medal}, 1, NOW(), {item}, {value}, {value_type}, {zeros}); SELECT LAST_INSERT_ID();");
     }
 
-    static void FindPlayer(Browser browser, string page, string nick)
-    {
-        browser.Get(page);
-        browser.Post(Fields("TextBox_SearchNick", nick), "UserIdFinder_$LOCAL_BUTTON_SEARCH");
-    }
-
     [Fact]
     public void MailboxListsAPlayersMailsAndShowsTheAttachmentsOfOne()
     {
         var gm = NewGm(out _);
         int a = NewPlayer(out string nick);
         string first = NewMail(a, 2, "PC_1", 0, 7700002, 5, 1, 300, 9), second = NewMail(a, 5, "PC_2", 1, 0, 0, 0, 0, 0);
-        FindPlayer(gm, MailBox, nick);
+        Find(gm, MailBox, nick);
         Assert.Matches($"<td>{first}</td><td>GM</td><td>PC_1</td><td>0</td><td>Not Yet Read</td>", gm.Html);
         Assert.Matches($"<td>{second}</td><td>IN_GAME_REWARD</td><td>PC_2</td><td>0</td><td>Already Read</td>", gm.Html);
 
@@ -254,7 +224,7 @@ public class MailPageTests
         var gm = NewGm(out string gm_id);
         int a = NewPlayer(out string nick);
         string first = NewMail(a, 2, "PC_1", 0, 0, 0, 0, 0, 0), second = NewMail(a, 2, "PC_2", 0, 0, 0, 0, 0, 0);
-        FindPlayer(gm, MailBox, nick);
+        Find(gm, MailBox, nick);
         Click(gm, "LinkButton_Delete1");
         Assert.Contains("Do You Want Delete ?", Notice(gm));
         gm.Post(None, "MessageBox_Delete$LOCAL_BUTTON_YES");
@@ -269,7 +239,7 @@ public class MailPageTests
     public void MailboxOfAnUnknownPlayerIsNotFoundAndGmsWithoutRightsGetNoLinks()
     {
         var gm = NewGm(out _);
-        FindPlayer(gm, MailBox, Db.Unique("none"));
+        Find(gm, MailBox, Db.Unique("none"));
         Assert.Contains("User Not Found", Notice(gm));
 
         int a = NewPlayer(out string nick, 1);
@@ -278,7 +248,7 @@ public class MailPageTests
         var other_publisher = NewGm(out _, 1, 1 << 0);
         foreach (var browser in new[] { user, other_publisher })
         {
-            FindPlayer(browser, MailBox, nick);
+            Find(browser, MailBox, nick);
             Assert.Contains("<td>PC_1</td>", browser.Html);
             Assert.DoesNotContain("LinkButton_Delete0", browser.Html);
         }
@@ -302,8 +272,8 @@ public class MailPageTests
         string group = "!" + Db.Unique("g"), day = DateTime.Today.ToString("yyyy-MM-dd"), end = DateTime.Today.AddDays(7).ToString("yyyy-MM-dd");
         gm.Get(Pickup);
         gm.Post(None, "LOCAL_BUTTON_RNDBOX_JOB_REGISTER");
-        gm.Post(Fields("DropDownList_RefRdnBox", "MAILTEST_BOX"));
-        gm.Post(Fields("TextBox_Group_Name", group, "DropDownList_RefRdnBoxItem", "MAILTEST_ITEM_D", "Slider1_BoundControl", "2.5", "TextBox_StartDay", day, "TextBox_EndDay", end,
+        gm.Post(F("DropDownList_RefRdnBox", "MAILTEST_BOX"));
+        gm.Post(F("TextBox_Group_Name", group, "DropDownList_RefRdnBoxItem", "MAILTEST_ITEM_D", "Slider1_BoundControl", "2.5", "TextBox_StartDay", day, "TextBox_EndDay", end,
             "TextBox_StartTime", "10:00:00", "TextBox_EndTime", "22:30:00", "checkbox2", null, "checkbox7", null), "RegistDataSave");
 
         string id = Db.Exec("GameDB", $"SELECT ID FROM BS_GT_RANDOM_BOX_JOB WHERE GROUP_NAME = '{group}';");
@@ -324,7 +294,7 @@ public class MailPageTests
         Func<string, string> state = id => Db.Exec("GameDB", $"SELECT JOB_STATE FROM BS_GT_RANDOM_BOX_JOB WHERE ID = {id};");
         gm.Get(Pickup);
         gm.Post(None, "LOCAL_BUTTON_RNDBOX_JOB_STOP");
-        gm.Post(Fields("DropDownList_StopJob", group), "StopDataSave");
+        gm.Post(F("DropDownList_StopJob", group), "StopDataSave");
         Assert.Contains("Stop Succeed", Notice(gm));
         Assert.Equal(new[] { "2", "0", "1" }, new[] { running, ready, other_running }.Select(state));
 
@@ -357,7 +327,7 @@ public class MailPageTests
         var gm = NewGm(out _);
         gm.Get(Pickup);
         gm.Post(None, "LOCAL_BUTTON_RNDBOX_PERCENT_VIEW");
-        gm.Post(Fields("DropDownList_PercentViewRndBox", "MAILTEST_BOX"));
+        gm.Post(F("DropDownList_PercentViewRndBox", "MAILTEST_BOX"));
         string table = Regex.Match(gm.Html, "Table_Percent_View.*?</table>", RegexOptions.Singleline).Value;
         Assert.Matches("<td[^>]*>MAILTEST_ITEM_C\\(Value:1~1\\)</td><td[^>]*>10.00000 %</td><td[^>]*>5.0</td><td[^>]*>35.71429 %</td>", table);
         Assert.Matches("<td[^>]*>MAILTEST_ITEM_D\\(Value:1~1\\)</td><td[^>]*>90.00000 %</td><td[^>]*>0.0</td><td[^>]*>64.28571 %</td>", table);
@@ -371,7 +341,7 @@ public class MailPageTests
         string running = Job("!" + Db.Unique("g"), 1);
         gm.Get(Pickup);
         string before = Db.Exec("GameDB", "SELECT COUNT(*) FROM BS_GT_RANDOM_BOX_JOB;");
-        gm.Post(Fields("TextBox_StartDay", "2026-01-01", "TextBox_EndDay", "2026-01-02", "TextBox_StartTime", "10:00:00", "TextBox_EndTime", "11:00:00"), "RegistDataSave");
+        gm.Post(F("TextBox_StartDay", "2026-01-01", "TextBox_EndDay", "2026-01-02", "TextBox_StartTime", "10:00:00", "TextBox_EndTime", "11:00:00"), "RegistDataSave");
         Assert.Contains("group name is empty", Notice(gm));
         Assert.Equal(before, Db.Exec("GameDB", "SELECT COUNT(*) FROM BS_GT_RANDOM_BOX_JOB;"));
 
@@ -411,7 +381,7 @@ public class MailPageTests
         browser.Get(Season);
         string radio = Regex.Match(browser.Html, "value=\"(Radio\\d+)\"[^>]*/></td><td[^>]*>" + idx + "</td>").Groups[1].Value;
         Assert.False(radio == "", "reward " + idx + " is not on the first page");
-        browser.Post(Fields("SeasonRewardSelect", radio));
+        browser.Post(F("SeasonRewardSelect", radio));
     }
 
     static string RewardRow(Browser browser, int idx)

@@ -1,8 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Xunit;
+using static Pages;
 
 /// <summary>
 /// Player pages (Pages/User/CharacterInfo, Pages/Item) through the running site, on players each test puts
@@ -15,7 +14,8 @@ public class PlayerPageTests
     public const string Info = "Pages/User/CharacterInfo/";
     public const string ItemPage = "Pages/Item/Page_item.aspx";
     public const int RefId = 7800001;
-    public static readonly Dictionary<string, string> None = new Dictionary<string, string>();
+    // EXP_POINT, GAME_MONEY, MEDAL, CASH, GCOIN, BSCOIN, MCOIN of the players the tests put in.
+    public const string Money = "100, 200, 3, 4, 5, 6, 7";
     static bool reference_ready_;
 
     public PlayerPageTests()
@@ -45,59 +45,11 @@ public class PlayerPageTests
         }
     }
 
-    public static Dictionary<string, string> F(params string[] pairs)
-    {
-        var fields = new Dictionary<string, string>();
-        for (int i = 0; i < pairs.Length; i += 2)
-            fields[pairs[i]] = pairs[i + 1];
-        return fields;
-    }
-
-    /// <summary>
-    /// Logs in as a new GM account of the grade (0 Admin, 1 Manager, 2 User), so its GM log rows are its own.
-    /// </summary>
-    public static Browser NewGm(out string gm_id, int grade = 1)
-    {
-        string account = Db.Unique("gm");
-        Db.Exec("ServiceDB", $"INSERT INTO BS_GT_ACCOUNT (ACCOUNT, PASSWORD, GRADE, REGION, REG_TIME, ACCESSABLE) VALUES ('{account}', MD5('pw'), {grade}, 0, NOW(), 7);");
-        gm_id = Db.Exec("ServiceDB", $"SELECT ID FROM BS_GT_ACCOUNT WHERE ACCOUNT = '{account}';");
-        return Browser.LoggedIn(account, "pw");
-    }
-
-    public static int NewPlayer(out string nick)
-    {
-        nick = Db.Unique("p");
-        int id = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, int.MaxValue);
-        Db.Exec("GameDB", $"INSERT INTO BS_GT_USER (ID, NICK, REG_TIME, EXP_POINT, GAME_MONEY, ACTIVE_PRESET, GRADE, MEDAL, CASH, GCOIN, BSCOIN, MCOIN, PUBLISHER) VALUES ({id}, '{nick}', NOW(), 100, 200, 0, 0, 3, 4, 5, 6, 7, 1);");
-        return id;
-    }
-
-    /// <summary>
-    /// Opens the page and finds the player with the page's UserIdFind box.
-    /// </summary>
-    public static string Find(Browser browser, string page, string nick)
-    {
-        browser.Get(page);
-        return browser.Post(F("TextBox_SearchNick", nick), "UserIdFinder_$LOCAL_BUTTON_SEARCH");
-    }
-
-    public static string GmLog(string gm_id, Logger.GM_JOB_TYPE type)
-    {
-        return Db.Exec("ServiceDB", $"SELECT PARAM FROM BS_LT_GM_ACTION WHERE WORKER_ID = {gm_id} AND JOB_TYPE = {(int)type};");
-    }
-
-    public static string Value(Browser browser, string id)
-    {
-        var m = Regex.Match(browser.Html, "<input[^>]*name=\"[^\"]*\\$" + id + "\"[^>]*>");
-        var v = Regex.Match(m.Value, "value=\"([^\"]*)\"");
-        return System.Net.WebUtility.HtmlDecode(v.Groups[1].Value);
-    }
-
     [Fact]
     public void User_AccountDataIsShownEditedAndTheUserDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Info + "Page_User.aspx", nick);
@@ -124,7 +76,7 @@ public class PlayerPageTests
     public void User_UnknownPlayerNoPlayerAndReadOnlyGrade()
     {
         string gm_id, nick;
-        NewPlayer(out nick);
+        NewPlayer(out nick, money: Money);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Info + "Page_User.aspx", Db.Unique("nobody"));
@@ -144,7 +96,7 @@ public class PlayerPageTests
     public void UserInfo_PlayStatisticsAreShownAndOverwritten()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         int columns = int.Parse(Db.Exec("GameDB", "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'GameDB' AND TABLE_NAME = 'BS_GT_STAT_PLAY';"));
         Db.Exec("GameDB", $"INSERT INTO BS_GT_STAT_PLAY VALUES ({id}{string.Concat(Enumerable.Repeat(", 3", columns - 1))});");
         using (var browser = NewGm(out gm_id))
@@ -163,7 +115,7 @@ public class PlayerPageTests
     public void UserInfo_NoPlayerAndReadOnlyGrade()
     {
         string gm_id, nick;
-        NewPlayer(out nick);
+        NewPlayer(out nick, money: Money);
         using (var browser = NewGm(out gm_id))
         {
             browser.Get(Info + "UserInfo.aspx");
@@ -187,7 +139,7 @@ public class PlayerPageTests
     public void Inventory_ItemsAreListedTheirExpiryChangedAndDestroyed()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         long kept = NewItem(id, 0, RefId, "2030-01-02 03:04:05");
         long destroyed = NewItem(id, 1, RefId, "1900-01-01");
         using (var browser = NewGm(out gm_id))
@@ -216,8 +168,8 @@ public class PlayerPageTests
     public void Item_ShopItemsAreGivenToChosenPlayers()
     {
         string gm_id, nick, nick2;
-        int id = NewPlayer(out nick);
-        int id2 = NewPlayer(out nick2);
+        int id = NewPlayer(out nick, money: Money);
+        int id2 = NewPlayer(out nick2, money: Money);
         long held = NewItem(id2, 0, RefId, "2030-01-01 00:00:00");
         using (var browser = NewGm(out gm_id))
         {

@@ -1,9 +1,8 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
+using static Pages;
 using static PlayerPageTests;
 
 /// <summary>
@@ -13,33 +12,9 @@ using static PlayerPageTests;
 /// </summary>
 public class PlayerPageTests2
 {
-    static readonly string ServerLog = Path.Combine(Root.Path, ".run/logs/gameserver.log");
-
     public PlayerPageTests2()
     {
         Reference();
-    }
-
-    static long LogEnd()
-    {
-        return new FileInfo(ServerLog).Length;
-    }
-
-    /// <summary>
-    /// The first line the stand-in printed after offset that contains part, or null after the wait.
-    /// </summary>
-    static string ServerLine(long offset, string part)
-    {
-        for (DateTime until = DateTime.Now.AddSeconds(10); ; Thread.Sleep(200))
-        {
-            using (var stream = new FileStream(ServerLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
-            {
-                stream.Seek(Math.Min(offset, stream.Length), SeekOrigin.Begin);
-                string line = new StreamReader(stream).ReadToEnd().Split('\n').FirstOrDefault(l => l.Contains(part));
-                if (line != null || DateTime.Now > until)
-                    return line;
-            }
-        }
     }
 
     static int NewId()
@@ -51,7 +26,7 @@ public class PlayerPageTests2
     public void Booster_EndTimeIsChanged()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         Db.Exec("GameDB", $"INSERT INTO BS_GT_BOOSTER (USER_ID, END_TIME, BOOSTER_ID) VALUES ({id}, '2030-01-01 00:00:00', {RefId});");
         using (var browser = NewGm(out gm_id))
         {
@@ -85,7 +60,7 @@ public class PlayerPageTests2
     public void CallingCard_ExpiryIsChangedAndACardDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         Db.Exec("GameDB", $"UPDATE BS_GT_USER SET CALLING_CARD = 5 WHERE ID = {id}; INSERT INTO BS_GT_CALLING_CARD (USER_ID, ID, EXPIRATION_TIME) VALUES ({id}, 5, '2030-01-01'), ({id}, 6, '2030-01-01');");
         using (var browser = NewGm(out gm_id))
         {
@@ -115,7 +90,7 @@ public class PlayerPageTests2
     public void CallingCard_EmptyOrBadExpiryChangesNothing()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         Db.Exec("GameDB", $"INSERT INTO BS_GT_CALLING_CARD (USER_ID, ID, EXPIRATION_TIME) VALUES ({id}, 5, '2030-01-01');");
         using (var browser = NewGm(out gm_id))
         {
@@ -136,7 +111,7 @@ public class PlayerPageTests2
     public void Clan_ClanAndMembershipAreEdited()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick), clan = NewId();
+        int id = NewPlayer(out nick, money: Money), clan = NewId();
         string name = Db.Unique("c"), name2 = Db.Unique("c");
         Db.Exec("GameDB", $"INSERT INTO BS_GT_CLAN (ID, USER_ID, EMBLEM_ID, NAME, RECRUITS_TYPE, MAX_MEMBER, REG_TIME, EXP_POINT) VALUES ({clan}, {id}, 1, '{name}', 0, 30, '2025-01-01', 100);" +
             $"INSERT INTO BS_GT_CLAN_MEMBER (USER_ID, CLAN_ID, GRADE, REG_TIME, EXP_POINT, RANKING_POINT) VALUES ({id}, {clan}, 0, '2025-02-02', 5, 6);");
@@ -224,7 +199,7 @@ public class PlayerPageTests2
     public void Preset_PresetsAreShownAndSaved()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         long item = long.Parse(Db.Exec("GameDB", "INSERT INTO BS_GT_ITEM ([state], ref_item_id, rental_end_time) VALUES (0, " + RefId + ", '1900-01-01'); SELECT LAST_INSERT_ID();"));
         Db.Exec("GameDB", $"INSERT INTO BS_GT_INVENTORY (user_id, slot, item_id, [TYPE]) VALUES ({id}, 3, {item}, 1); INSERT INTO BS_GT_PRESET (user_id, slot1, slot2, slot27) VALUES ({id}, 3, 4, 5);");
         using (var browser = NewGm(out gm_id))
@@ -244,7 +219,7 @@ public class PlayerPageTests2
     public void Friend_FriendsAreListed()
     {
         string gm_id, nick, friend;
-        int id = NewPlayer(out nick), friend_id = NewPlayer(out friend);
+        int id = NewPlayer(out nick, money: Money), friend_id = NewPlayer(out friend, money: Money);
         Db.Exec("GameDB", $"INSERT INTO BS_GT_MESSENGER (USER_ID, TARGET_USER_ID, STATE, UPDATE_TIME, REGISTER_TIME) VALUES ({id}, {friend_id}, 1, '2025-01-02 03:04:05', '2025-01-01');");
         using (var browser = NewGm(out gm_id))
         {
@@ -257,7 +232,7 @@ public class PlayerPageTests2
     public void Attend_AttendanceIsListedAndDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick), seq = NewId();
+        int id = NewPlayer(out nick, money: Money), seq = NewId();
         Db.Exec("GameDB", $"INSERT INTO BS_GT_ATTEND (USER_ID, ATTEND_IDX, RESET_TIME) VALUES ({id}, {RefId}, NOW());" +
             $"INSERT INTO BS_GT_PERIOD_ATTEND (seq_num, USER_ID, ATTEND_IDX) VALUES ({seq}, {id}, {RefId + 1});" +
             $"INSERT INTO BS_GT_PERIOD_ATTEND_RECORD (seq_num, USER_ID, ATTEND_IDX, ATTEND_DAY, ATTEND_CHECK, IS_RECEIVE_REWARD) VALUES ({seq}, {id}, {RefId + 1}, 1, 1, 0), ({seq + 1L}, {id}, {RefId + 1}, 2, 0, 0);");
@@ -285,7 +260,7 @@ public class PlayerPageTests2
     public void Quest_QuestIsEditedWithinItsStepsAndDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         Db.Exec("GameDB", $"INSERT INTO BS_GT_QUEST (USER_ID, QUEST_IDX, COUNT_SUM, STEP, EXPIRATION_TIME, STATE) VALUES ({id}, {RefId}, 7, 1, '2030-01-01', 0);");
         using (var browser = NewGm(out gm_id))
         {
@@ -317,7 +292,7 @@ public class PlayerPageTests2
     public void ModeStat_StatIsAddedEditedAndDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Info + "ModeStat.aspx", nick);
@@ -348,7 +323,7 @@ public class PlayerPageTests2
     public void WeaponStat_StatIsAddedEditedAndDeleted()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         using (var browser = NewGm(out gm_id))
         {
             Find(browser, Info + "WeaponStat.aspx", nick);
@@ -378,7 +353,7 @@ public class PlayerPageTests2
     public void ModeStat_WeaponStat_RegisterWithoutPlayerOrKeyIsRefused()
     {
         string gm_id, nick;
-        int id = NewPlayer(out nick);
+        int id = NewPlayer(out nick, money: Money);
         using (var browser = NewGm(out gm_id))
         {
             foreach (string page in new[] { "ModeStat.aspx", "WeaponStat.aspx" })
@@ -399,7 +374,7 @@ public class PlayerPageTests2
     public void ReadOnlyGrade_SeesRowsButNoEditLinksOrBoxes()
     {
         string gm_id, nick, friend;
-        int id = NewPlayer(out nick), friend_id = NewPlayer(out friend);
+        int id = NewPlayer(out nick, money: Money), friend_id = NewPlayer(out friend, money: Money);
         Db.Exec("GameDB", $"INSERT INTO BS_GT_ITEM ([state], ref_item_id, rental_end_time) VALUES (0, {RefId}, '2030-01-01'); INSERT INTO BS_GT_INVENTORY (user_id, slot, item_id, [TYPE]) VALUES ({id}, 0, LAST_INSERT_ID(), 1);" +
             $"INSERT INTO BS_GT_BOOSTER (USER_ID, END_TIME, BOOSTER_ID) VALUES ({id}, '2030-01-01', {RefId});" +
             $"INSERT INTO BS_GT_CALLING_CARD (USER_ID, ID, EXPIRATION_TIME) VALUES ({id}, 5, '2030-01-01');" +

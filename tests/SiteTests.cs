@@ -1,57 +1,36 @@
 using System;
 using System.Collections.Generic;
 using Xunit;
+using static Pages;
 
 /// <summary>
 /// Log in, the menu by grade, GM tool accounts and the player finder, through the running site.
 /// </summary>
 public class SiteTests
 {
-    static readonly Dictionary<string, string> None = new Dictionary<string, string>();
-
-    /// <summary>
-    /// A GM tool account row with its own negative ID, below the accounts the tool registers.
-    /// </summary>
-    static string NewGm(Define.GMToolAccountGrade grade, out int id)
-    {
-        string account = Db.Unique("gm");
-        id = -new Random().Next(1000, 1000000);
-        Db.Exec("ServiceDB", "INSERT INTO BS_GT_ACCOUNT (ID, ACCOUNT, PASSWORD, GRADE, REGION, ACCESSABLE) VALUES (" + id + ", '" + account + "', '"
-            + Util.MD5Hash("pw") + "', " + (int)grade + ", 0, 7)");
-        return account;
-    }
-
-    static Browser Login(string id, string password)
-    {
-        var browser = new Browser();
-        browser.Get("Account/Login.aspx");
-        browser.Post(new Dictionary<string, string> { { "TextBox_ID", id }, { "TextBox_PW", password } }, "Button_Login");
-        return browser;
-    }
-
     [Fact]
     public void LoginTakesTheConfigAdminAndAccountRowsOnly()
     {
-        int id;
-        string account = NewGm(Define.GMToolAccountGrade.Manager, out id);
+        string id;
+        string account = NewGmAccount(out id, (int)Define.GMToolAccountGrade.Manager, below: true);
 
-        using (var admin = Login("admin", "admin1234"))
+        using (var admin = Browser.LoggedIn("admin", "admin1234"))
         {
             Assert.EndsWith("Default.aspx", admin.Path);
             Assert.Contains("Admin", admin.Html);
         }
-        using (var gm = Login(account, "pw"))
+        using (var gm = Browser.LoggedIn(account, "pw"))
         {
             Assert.EndsWith("Default.aspx", gm.Path);
             Assert.Contains("Manager", gm.Html);
             Assert.NotEqual("NULL", Db.Exec("ServiceDB", "SELECT LAST_ACCESS FROM BS_GT_ACCOUNT WHERE ID = " + id));
         }
-        using (var wrong = Login(account, "not-pw"))
+        using (var wrong = Browser.LoggedIn(account, "not-pw"))
         {
             Assert.Contains("Account/Login.aspx", wrong.Path);
             Assert.Contains("invalid id or pw", wrong.Html);
         }
-        using (var empty = Login(account, ""))
+        using (var empty = Browser.LoggedIn(account, ""))
             Assert.Contains("id or pw is empty", empty.Html);
         using (var anonymous = new Browser())
         {
@@ -63,23 +42,23 @@ public class SiteTests
     [Fact]
     public void OnlyAnAdminIsShownTheAccountEditLink()
     {
-        int id;
-        using (var admin = Login(NewGm(Define.GMToolAccountGrade.Admin, out id), "pw"))
+        string id;
+        using (var admin = Browser.LoggedIn(NewGmAccount(out id, (int)Define.GMToolAccountGrade.Admin, below: true), "pw"))
             Assert.Contains("ToolAccount/AccountEdit.aspx", admin.Html);
-        using (var manager = Login(NewGm(Define.GMToolAccountGrade.Manager, out id), "pw"))
+        using (var manager = Browser.LoggedIn(NewGmAccount(out id, (int)Define.GMToolAccountGrade.Manager, below: true), "pw"))
             Assert.DoesNotContain("ToolAccount/AccountEdit.aspx", manager.Html);
     }
 
     [Fact]
     public void ToolAccountsAreAddedEditedAndDeletedWithTheirGmLog()
     {
-        int admin_id, target_id;
-        string admin = NewGm(Define.GMToolAccountGrade.Admin, out admin_id);
-        string target = NewGm(Define.GMToolAccountGrade.User, out target_id);
+        string admin_id, target_id;
+        string admin = NewGmAccount(out admin_id, (int)Define.GMToolAccountGrade.Admin, below: true);
+        string target = NewGmAccount(out target_id, (int)Define.GMToolAccountGrade.User, below: true);
         Db.Exec("ServiceDB", "UPDATE BS_GT_ACCOUNT SET ID = (SELECT m FROM (SELECT MIN(ID) - 1 AS m FROM BS_GT_ACCOUNT) t) WHERE ID = " + target_id);
         string added = Db.Unique("new");
 
-        using (var browser = Login(admin, "pw"))
+        using (var browser = Browser.LoggedIn(admin, "pw"))
         {
             browser.Get("Pages/ToolAccount/AccountEdit.aspx");
             browser.Post(None, "Button_Register");
