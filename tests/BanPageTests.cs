@@ -179,11 +179,13 @@ public partial class BanPageTests
         {
             Find(browser, Page(publisher), nick);
             browser.Post(None, "link:LinkButton_Modify");
-            browser.Post(F("DropDownList_UserGrade", "2", "TextArea_COMMENT_M$Textbox_TextArea", "promoted"), "ModifyDataSave0");
+            browser.Post(F("DropDownList_UserGrade", "2", "TextArea_COMMENT_M$Textbox_TextArea", "grade check"), "ModifyDataSave0");
             browser.Post(None, "MessageBox_Save$LOCAL_BUTTON_YES");
             Assert.Equal("2", Account($"SELECT GRADE FROM {Table(publisher)} WHERE GSN = {id};"));
             Assert.Contains("|GM|", Row(browser.Html, AccountId(publisher, id)));
-            Assert.Contains("\"before_grade\":3,\"change_grade\":2,", GmLog(gm_id, Logger.GM_JOB_TYPE.ACCOUNT_USER_GRADE_CHANGE));
+            // The comment comes back as typed, and an untouched comment box stays empty across the postbacks.
+            Assert.Contains("\"before_grade\":3,\"change_grade\":2,\"comment\":\"grade check\"", GmLog(gm_id, Logger.GM_JOB_TYPE.ACCOUNT_USER_GRADE_CHANGE));
+            Assert.Equal("", Regex.Match(browser.Html, "<textarea[^>]*TextArea_BanUserComment[^>]*>\r?\n?(.*?)</textarea>", RegexOptions.Singleline).Groups[1].Value);
         }
     }
 
@@ -208,7 +210,7 @@ public partial class BanPageTests
             browser.Post(None, "MessageBox_BanSave$LOCAL_BUTTON_YES");
             Assert.Equal($"{category}\t2\t30", Account($"SELECT BAN_ID, BAN_STEP, DATEDIFF(BAN_EXPIRATION_TIME, NOW()) FROM {Table(publisher)} WHERE GSN = {id};"));
             Assert.Equal($"{publisher}\t{nick}\t{gm_id}\tcheating\t{category}\t2",
-                Account($"SELECT PUBLISHER, TARGET_NICK, GM_ID, TRIM(BOTH CHAR(9) FROM COMMENT), BAN_ID, BAN_STEP FROM BS_LT_BAN_HISTORY WHERE TARGET_GSN = {id} AND TIME > '2021-01-02';"));
+                Account($"SELECT PUBLISHER, TARGET_NICK, GM_ID, COMMENT, BAN_ID, BAN_STEP FROM BS_LT_BAN_HISTORY WHERE TARGET_GSN = {id} AND TIME > '2021-01-02';"));
             Assert.NotNull(ServerLine(offset, "cmd=27 payload: int " + id + " byte 3"));
             Assert.Contains("|Ban User|", Row(browser.Html, AccountId(publisher, id)));
         }
@@ -227,7 +229,7 @@ public partial class BanPageTests
             browser.Post(F("DropDownList_UserGrade", "3", "TextArea_COMMENT_M$Textbox_TextArea", "appeal"), "ModifyDataSave0");
             browser.Post(None, "MessageBox_Save$LOCAL_BUTTON_YES");
             Assert.Equal("3\tNULL\tNULL", Account($"SELECT GRADE, BAN_EXPIRATION_TIME, BAN_ID FROM {Table(publisher)} WHERE GSN = {id};"));
-            Assert.Equal($"UNBAN\t{gm_id}\tappeal", Account($"SELECT EVENT, GM_ID, TRIM(BOTH CHAR(9) FROM COMMENT) FROM BS_LT_BAN_HISTORY WHERE TARGET_GSN = {id};"));
+            Assert.Equal($"UNBAN\t{gm_id}\tappeal", Account($"SELECT EVENT, GM_ID, COMMENT FROM BS_LT_BAN_HISTORY WHERE TARGET_GSN = {id};"));
             Assert.Contains("|Normal|", Row(browser.Html, AccountId(publisher, id)));
         }
     }
