@@ -83,12 +83,15 @@ public class PlayerPageTests
             Assert.Contains("User Not Found", browser.Html);
             browser.Post(None, "LOCAL_BUTTON_SAVE");
             Assert.DoesNotContain("Do you want to save changes?", browser.Html);
+            Assert.Matches("<input[^>]*name=\"[^\"]*LOCAL_BUTTON_DELETE\"[^>]*disabled", browser.Html);
         }
         using (var browser = NewGm(out gm_id, 2))
         {
             Find(browser, Info + "Page_User.aspx", nick);
             Assert.Matches("<input[^>]*name=\"[^\"]*LOCAL_BUTTON_SAVE\"[^>]*disabled", browser.Html);
             Assert.Matches("<input[^>]*name=\"[^\"]*TextBox_Exp\"[^>]*disabled", browser.Html);
+            // Delete follows the same gate as Save: a read-only GM is not offered it.
+            Assert.Matches("<input[^>]*name=\"[^\"]*LOCAL_BUTTON_DELETE\"[^>]*disabled", browser.Html);
         }
     }
 

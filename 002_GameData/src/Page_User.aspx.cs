@@ -63,6 +63,7 @@ public partial class Page_User : WebBase
         this.TextBox_BSCoin.Enabled = enabled;
         this.TextBox_MCoin.Enabled = enabled;
         this.LOCAL_BUTTON_SAVE.Enabled = enabled;
+        this.LOCAL_BUTTON_DELETE.Enabled = enabled;
     }
 
     public override void InitLocalize(Define.Region region)

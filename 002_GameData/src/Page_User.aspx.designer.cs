@@ -40,6 +40,7 @@ public partial class Page_User
     protected global::System.Web.UI.WebControls.Label LOCAL_RETURN_CHANNEL_NUMBER;
     protected global::System.Web.UI.WebControls.TextBox TextBox_Retrun_Channel_Number;
     protected global::System.Web.UI.WebControls.Button LOCAL_BUTTON_SAVE;
+    protected global::System.Web.UI.WebControls.Button LOCAL_BUTTON_DELETE;
     protected global::Service.CustomControl.MessageBox MessageBox_Notice;
     protected global::Service.CustomControl.MessageBox MessageBox_Confirm_Save;
     protected global::Service.CustomControl.MessageBox MessageBox_Confirm_Delete;
