@@ -118,6 +118,42 @@ public class GmCommandTests
     }
 
     [Fact]
+    public void ChatOfManyPlayersIsBlockedThenUnblocked()
+    {
+        string gm_id, nick1, nick2, nick3, nobody = Db.Unique("nobody");
+        int id1 = NewPlayer(out nick1), id2 = NewPlayer(out nick2), id3 = NewPlayer(out nick3);
+        using (var browser = NewGm(out gm_id))
+        {
+            browser.Get(GmCommand);
+            browser.Post(F("TextBoxBanNickList", nick1 + "\n" + nick2 + " " + nick3 + "\n" + nobody), "Button_Add_Chatting_Ban");
+            Assert.Contains("Not Found Users : " + nobody + "<br/>Access Denied Users : <br/>Already Added Users : <br/>", browser.Html);
+            Assert.Matches("Block until[\\s\\S]*>" + nick1 + "<[\\s\\S]*>" + nick2 + "<[\\s\\S]*>" + nick3 + "<", browser.Html);
+
+            browser.Post(F("__EVENTTARGET", browser.Name("Link_Button_" + nick3)));
+            Assert.DoesNotContain(nick3, browser.Html);
+            Assert.Contains(nick2, browser.Html);
+
+            long offset = LogEnd();
+            browser.Post(F("DropDownList_Multi_Chatting_Ban", "3", "__EVENTTARGET", browser.Name("DropDownList_Multi_Chatting_Ban")));
+            browser.Post(F("TextBox_Multi_Chatting_Ban_Value", "2"), "Button_MultiChatting_Ban");
+            Assert.Contains("Ban Failed Users : <br/>Already Ban Users : <br/>Notice Failed Users : <br/>", browser.Html);
+            foreach (int id in new[] { id1, id2 })
+            {
+                Assert.InRange((DateTime.Parse(Penalty(id)) - DateTime.Now).TotalHours, 47, 49);
+                Assert.NotNull(ServerLine(offset, $"cmd=34 payload: int {id} byte 1"));
+            }
+            Assert.Equal("", Penalty(id3));
+            Assert.Equal(2, GmLog(gm_id, Logger.GM_JOB_TYPE.GM_COMMAND_USER_CHATTING_PENALTY).Split('\n').Length);
+
+            offset = LogEnd();
+            browser.Post(F("RadioButtonList_Operation", "Unban", "TextBoxBanNickList", nick1 + "\n" + nick2), "Button_Add_Chatting_Ban");
+            browser.Post(None, "Button_MultiChatting_Ban");
+            Assert.Equal("", Penalty(id1) + Penalty(id2));
+            Assert.NotNull(ServerLine(offset, $"cmd=34 payload: int {id2} byte 0"));
+        }
+    }
+
+    [Fact]
     public void AllUsersAreDisconnected()
     {
         string gm_id;

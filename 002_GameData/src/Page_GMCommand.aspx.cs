@@ -994,9 +994,9 @@ public class Page_GMCommand : WebBase
 
     private void SetMutiChattingBanList()
     {
-        TableRow header = Table_Muti_Chatting_Ban.Rows[0];
-        Table_Muti_Chatting_Ban.Rows.Clear();
-        Table_Muti_Chatting_Ban.Rows.Add(header);
+        // Every row but the header goes (on Mono a row added back after Rows.Clear() is lost).
+        while (Table_Muti_Chatting_Ban.Rows.Count > 1)
+            Table_Muti_Chatting_Ban.Rows.RemoveAt(1);
 
         Dictionary<string, UserInfo> dic = Session["Muti_Chatting_Ban_dic"] as Dictionary<string, UserInfo>;
         List<string> seq = Session["Muti_Chatting_Ban_User_Sequence"] as List<string>;
