@@ -350,6 +350,28 @@ public class PlayerPageTests2
     }
 
     [Fact]
+    public void WeaponStat_PagesShowEveryRowOnceInKeyOrder()
+    {
+        string gm_id, nick;
+        int id = NewPlayer(out nick, money: Money);
+        foreach (int k in new[] { 7, 2, 11, 5, 12, 1, 9, 4, 10, 3, 8, 6 })
+            Db.Exec("GameDB", $"INSERT INTO BS_GT_STAT_WEAPON (USER_ID, CONST_VAL_KEY, REF_GROUP_ID, REF_ITEM_ID, KILL_COUNT) VALUES ({id}, {k % 3 + 1}, {k}, {k}, {k});");
+        // The page orders by USER_ID alone; SQL Server gives such ties in primary key order.
+        var key_order = Enumerable.Range(1, 12).OrderBy(k => k % 3).ThenBy(k => k).ToList();
+        using (var browser = NewGm(out gm_id))
+        {
+            Find(browser, Info + "WeaponStat.aspx", nick);
+            Func<string> kills = () => string.Join(" ", Regex.Matches(browser.Html, "<td title=\"\\d+\">[^<]*</td><td>(\\d+)</td>").Cast<Match>().Select(m => m.Groups[1].Value));
+            string page1 = kills();
+            browser.Post(None, "link:Button_Next");
+            Assert.Equal(string.Join(" ", key_order.Skip(10)), kills());
+            browser.Post(None, "link:Button_Before");
+            Assert.Equal(string.Join(" ", key_order.Take(10)), kills());
+            Assert.Equal(page1, kills());
+        }
+    }
+
+    [Fact]
     public void ModeStat_WeaponStat_RegisterWithoutPlayerOrKeyIsRefused()
     {
         string gm_id, nick;

@@ -6,7 +6,7 @@ using MySqlConnector;
 
 namespace SqlServerStandIn;
 
-sealed record TableInfo(string Db, string Name, List<(string Name, T Type)> Cols);
+sealed record TableInfo(string Db, string Name, List<(string Name, T Type)> Cols, List<string> Key);   // Key: primary key columns in key order
 sealed record Param(string Name, bool Output, T Type, object Value);
 
 sealed class Session
@@ -398,14 +398,22 @@ sealed class Session
             using var rd = cmd.ExecuteReader();
             while (rd.Read())
             {
-                if (info == null) info = new TableInfo(rd.GetString(0), rd.GetString(1), new List<(string, T)>());
+                if (info == null) info = new TableInfo(rd.GetString(0), rd.GetString(1), new List<(string, T)>(), new List<string>());
                 else if (rd.GetString(1) != info.Name || rd.GetString(0) != info.Db) break;
                 long? L(int i) => rd.IsDBNull(i) ? null : Convert.ToInt64(rd.GetValue(i));
                 info.Cols.Add((rd.GetString(2), T.FromMaria(rd.GetString(3), rd.GetString(4), L(5), L(6), L(7), L(8))));
             }
             if (info != null) break;
         }
-        if (info != null) tables[key] = info;
+        if (info == null) return null;
+        using (var cmd = new MySqlCommand("SELECT COLUMN_NAME FROM information_schema.KEY_COLUMN_USAGE WHERE TABLE_SCHEMA = @d AND TABLE_NAME = @t AND CONSTRAINT_NAME = 'PRIMARY' ORDER BY ORDINAL_POSITION", db))
+        {
+            cmd.Parameters.AddWithValue("@d", info.Db);
+            cmd.Parameters.AddWithValue("@t", info.Name);
+            using var rd = cmd.ExecuteReader();
+            while (rd.Read()) info.Key.Add(rd.GetString(0));
+        }
+        tables[key] = info;
         return info;
     }
 

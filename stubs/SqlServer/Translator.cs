@@ -16,7 +16,7 @@ sealed class Translator
     // An expression: MariaDB text, SQL Server type, the column name when it is a plain column, literal flag.
     sealed record E(string Sql, T Type, string Col = null, bool Lit = false);
     sealed record ColRef(string Name, string Sql, T Type);          // Sql != null: replaces alias.column (merged sources)
-    sealed class Src { public string Alias; public List<ColRef> Cols = new List<ColRef>(); }
+    sealed class Src { public string Alias; public List<ColRef> Cols = new List<ColRef>(); public List<string> Key; }   // Key: the columns that tell its rows apart
     sealed class Scope { public Scope Parent; public List<Src> Srcs = new List<Src>(); public List<OutCol> Outs; }
     sealed record OutCol(string Name, T Type, string Expr);
 
@@ -170,6 +170,7 @@ sealed class Translator
             Expect("BY");
             orderScope ??= new Scope { Parent = outer, Outs = q.Cols };
             q.Order = OrderList(orderScope);
+            if (!q.Union && !q.Agg && !q.Distinct && q.Group == null) q.Order = KeyOrder(orderScope, q.Order);
         }
         return q;
     }
@@ -263,6 +264,38 @@ sealed class Translator
         return string.Join(", ", items);
     }
 
+    // SQL Server gives rows that sort alike in the order of the table's clustered primary key, so its pages
+    // are stable and disjoint; MariaDB orders them at random, so the key of every source ends the order.
+    string KeyOrder(Scope sc, string order)
+    {
+        var keys = new List<string>();
+        foreach (var s in sc.Srcs)
+        {
+            if (s.Key == null || s.Key.Count == 0) return order;
+            keys.AddRange(s.Key.Select(k => Column(new List<string> { s.Alias, k }, sc).Sql).Where(k => !order.Contains(k)));
+        }
+        return keys.Count == 0 ? order : order + ", " + string.Join(", ", keys);
+    }
+
+    // The key of a derived table: the output names of its sources' key columns, when it shows them all.
+    List<string> DerivedKey(Q q)
+    {
+        if (q.Union || q.Agg || q.Distinct || q.Group != null || q.Scope == null || q.Scope.Srcs.Count == 0) return null;
+        var names = new List<string>();
+        foreach (var s in q.Scope.Srcs)
+        {
+            if (s.Key == null || s.Key.Count == 0) return null;
+            foreach (var k in s.Key)
+            {
+                string sql = Column(new List<string> { s.Alias, k }, q.Scope).Sql;
+                var c = q.Cols.FirstOrDefault(x => x.Name != null && x.Expr == sql);
+                if (c == null) return null;
+                names.Add(c.Name);
+            }
+        }
+        return names;
+    }
+
     string FromClause(Scope sc, List<string> where)
     {
         var sb = new StringBuilder(TableRef(sc, where));
@@ -303,7 +336,7 @@ sealed class Translator
             var q = Query(sc.Parent);
             Expect(")");
             string alias = Alias() ?? throw new NotSupportedException("derived table without alias");
-            var src = new Src { Alias = alias };
+            var src = new Src { Alias = alias, Key = DerivedKey(q) };
             sc.Srcs.Add(src);
             if (merge && q.Simple)
             {
@@ -363,7 +396,7 @@ sealed class Translator
         string name = parts[^1];
         if (name.StartsWith("#")) throw new NotSupportedException("temporary tables");
         var info = table(dbName, name);
-        var src = new Src { Alias = info?.Name ?? name };
+        var src = new Src { Alias = info?.Name ?? name, Key = info?.Key };
         if (info != null) src.Cols.AddRange(info.Cols.Select(c => new ColRef(c.Name, null, c.Type)));
         string sql = (dbName != null ? Quote(info?.Db ?? dbName) + "." : "") + Quote(info?.Name ?? name);
         return (sql, src);
@@ -794,7 +827,7 @@ sealed class Translator
             do ps.Add(Expr(sc).Sql); while (Sym(","));
             sb.Append("PARTITION BY ").Append(string.Join(", ", ps));
         }
-        if (Kw("ORDER")) { Expect("BY"); sb.Append(sb[^1] == '(' ? "" : " ").Append("ORDER BY ").Append(OrderList(sc)); }
+        if (Kw("ORDER")) { Expect("BY"); sb.Append(sb[^1] == '(' ? "" : " ").Append("ORDER BY ").Append(e.Sql.StartsWith("ROW_NUMBER(") ? KeyOrder(sc, OrderList(sc)) : OrderList(sc)); }
         Expect(")");
         return new E(sb.Append(')').ToString(), e.Type);
     }
