@@ -465,6 +465,24 @@ public class MailPageTests
     }
 
     [Fact]
+    public void RewardPickedOnTheSecondPageStaysSelectedAndIsRecorded()
+    {
+        ResetReward(7700011);
+        Db.Exec("GameDB", "INSERT INTO BS_GT_SEASON_REWARD_RECORD (SEASON_REWARD_IDX, BAN_ACCEPT_TIME) VALUES (7700011, NOW());");
+        var gm = NewGm(out _);
+        gm.Get(Season);
+        for (int page = 2; RewardRow(gm, 7700011) == "" && page < 10; page++)
+            Click(gm, "PageBar$Button_Next");
+        gm.Post(F("SeasonRewardSelect", Regex.Match(gm.Html, "value=\"(Radio\\d+)\"[^>]*/></td><td[^>]*>7700011</td>").Groups[1].Value));
+        string selected = "<tr style=\"background-color:Red;\">\\s*<td[^>]*><input[^>]*checked[^>]*/></td><td[^>]*>7700011</td>";
+        Assert.Matches(selected, gm.Html);
+
+        gm.Post(None, "BUTTON_CALC_DATA");
+        gm.Post(None, "MessageBox_ReCalc$LOCAL_BUTTON_YES");
+        Assert.Equal("1", Db.Exec("GameDB", "SELECT COUNT(*) FROM BS_GT_SEASON_REWARD_RECORD WHERE SEASON_REWARD_IDX = 7700011 AND LAST_CALC_TIME IS NOT NULL;"));
+    }
+
+    [Fact]
     public void SeasonRewardJobsNeedASelectionAFileOfTheRewardAnAcceptedBanListAndRights()
     {
         ResetReward(7700004);

@@ -135,8 +135,8 @@ public class Page_SeasonReward : WebBase
         }
 
         // This runs on every load, postbacks included, so cell text is rebuilt before any click
-        // handler reads it.
-        this.DataSelect(1);
+        // handler reads it; a postback keeps the page the pager shows.
+        this.DataSelect(IsPostBack ? PageBar.GetCurrentPage() : 1);
     }
     
     protected void SeasonRewardReCalcProcess(object sender, EventArgs e)
@@ -438,7 +438,7 @@ public class Page_SeasonReward : WebBase
 
         // Rebuilds the table before the response is replaced. When the leaderboard is empty, the
         // page renders normally and shows the notice.
-        DataSelect(1);
+        DataSelect(PageBar.GetCurrentPage());
 
         if (leaderboard_file_context.Count <= 0)
         {
@@ -652,7 +652,7 @@ public class Page_SeasonReward : WebBase
             entity.SaveChanges();
         }
 
-        DataSelect(1); 
+        DataSelect(PageBar.GetCurrentPage()); 
     }
 
     /// <summary>
@@ -720,7 +720,7 @@ public class Page_SeasonReward : WebBase
             }
         }
 
-        DataSelect(1);
+        DataSelect(PageBar.GetCurrentPage());
     }
 
     /// <summary>
