@@ -11,6 +11,8 @@
             <asp:TableHeaderCell><asp:Label ID="LOCAL_ID" runat="server" Text="ID" /></asp:TableHeaderCell>
             <asp:TableHeaderCell><asp:Label ID="LOCAL_ACCOUNT" runat="server" Text="Account" /></asp:TableHeaderCell>
             <asp:TableHeaderCell><asp:Label ID="LOCAL_GRADE" runat="server" Text="Grade" /></asp:TableHeaderCell>
+            <asp:TableHeaderCell />
+            <asp:TableHeaderCell />
         </asp:TableHeaderRow>
     </asp:Table>
 

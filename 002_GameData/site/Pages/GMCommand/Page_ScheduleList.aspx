@@ -18,7 +18,7 @@
                 <td><%# Eval("REMAIN_TIME") %></td>
                 <td><%# HttpUtility.HtmlEncode(Convert.ToString(Eval("CONTENTS"))) %></td>
                 <td><%# HttpUtility.HtmlEncode(Convert.ToString(Eval("WORKER"))) %></td>
-                <td><asp:ImageButton ID="ImageButton_Delete" runat="server" AlternateText="[DELETE]" CommandArgument='<%# Eval("EXTRA_DATA") %>' OnClick="Delete_Row" /></td>
+                <td><asp:ImageButton ID="ImageButton_Delete" runat="server" ImageUrl="~/Images/x_button.png" AlternateText="[DELETE]" CommandArgument='<%# Eval("EXTRA_DATA") %>' OnClick="Delete_Row" /></td>
             </tr>
         </ItemTemplate>
         <EmptyDataTemplate>No pending jobs.</EmptyDataTemplate>

@@ -13,6 +13,6 @@
             <asp:ListItem>100</asp:ListItem>
         </asp:DropDownList>
     </td>
-    <td>page <asp:Label ID="Label_current_page" runat="server" /> / <asp:Label ID="Label_last_page" runat="server" />
+    <td>page <asp:Label ID="Label_current_page" runat="server" Text="1" /> / <asp:Label ID="Label_last_page" runat="server" />
         (<asp:Label ID="Label_item_count" runat="server" /> items)</td>
 </tr></table>

@@ -23,6 +23,7 @@
             <asp:TableHeaderCell><asp:Label ID="LOCAL_BEST_MISSION_COUNT" runat="server" Text="Best mission" /></asp:TableHeaderCell>
             <asp:TableHeaderCell><asp:Label ID="LOCAL_HEADSHOT_KILL_COUNT" runat="server" Text="Headshot kill" /></asp:TableHeaderCell>
             <asp:TableHeaderCell><asp:Label ID="LOCAL_FATAL_KILL_COUNT" runat="server" Text="Fatal kill" /></asp:TableHeaderCell>
+            <asp:TableHeaderCell />
         </asp:TableHeaderRow>
     </asp:Table>
     <uc:Pager ID="PageBar" runat="server" />

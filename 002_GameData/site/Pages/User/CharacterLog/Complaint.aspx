@@ -3,7 +3,6 @@
 <%@ Register TagPrefix="uc" TagName="Pager" Src="~/Service/CustomControl/Pager.ascx" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="SubUserPageContent" runat="server">
     <h3>Complaints against the player</h3>
-    <uc:Pager ID="PageBar" runat="server" ContentControl="true" />
     <uc:UserIdFind ID="UserIdFinder_" runat="server" />
     <p>
         <asp:TextBox ID="TextBox_Before_Time" runat="server" /> ~
@@ -19,4 +18,5 @@
             <asp:TableHeaderCell>Evidence</asp:TableHeaderCell>
         </asp:TableHeaderRow>
     </asp:Table>
+    <uc:Pager ID="PageBar" runat="server" ContentControl="true" />
 </asp:Content>
