@@ -135,8 +135,8 @@ public class Page_SeasonReward : WebBase
         }
 
         // This runs on every load, postbacks included, so cell text is rebuilt before any click
-        // handler reads it; a postback keeps the page the pager shows.
-        this.DataSelect(IsPostBack ? PageBar.GetCurrentPage() : 1);
+        // handler reads it; a postback keeps the page the pager shows (page 1 on the first load).
+        this.DataSelect(PageBar.GetCurrentPage());
     }
     
     protected void SeasonRewardReCalcProcess(object sender, EventArgs e)

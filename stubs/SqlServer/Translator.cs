@@ -25,7 +25,8 @@ sealed class Translator
     {
         public List<OutCol> Cols; public Scope Scope; public bool Union, Distinct, Agg, Window;
         public string Items, From, Where, Group, Having, Order, Limit, UnionSql;
-        public bool Simple => !Union && !Distinct && !Agg && !Window && From != null && Group == null && Having == null && Limit == null && Order == null;
+        public bool Plain => !Union && !Distinct && !Agg && Group == null;     // one row per row of its sources
+        public bool Simple => Plain && !Window && From != null && Having == null && Limit == null && Order == null;
         public string Tail(bool withOrder) => (From != null ? " FROM " + From : "") + (Where != null ? " WHERE " + Where : "") +
             (Group != null ? " GROUP BY " + Group : "") + (Having != null ? " HAVING " + Having : "") +
             (withOrder && Order != null ? " ORDER BY " + Order : "") + (withOrder && Limit != null ? " LIMIT " + Limit : "");
@@ -170,7 +171,7 @@ sealed class Translator
             Expect("BY");
             orderScope ??= new Scope { Parent = outer, Outs = q.Cols };
             q.Order = OrderList(orderScope);
-            if (!q.Union && !q.Agg && !q.Distinct && q.Group == null) q.Order = KeyOrder(orderScope, q.Order);
+            if (q.Plain) q.Order = KeyOrder(orderScope, q.Order);
         }
         return q;
     }
@@ -268,32 +269,34 @@ sealed class Translator
     // are stable and disjoint; MariaDB orders them at random, so the key of every source ends the order.
     string KeyOrder(Scope sc, string order)
     {
+        var keys = KeySql(sc)?.Where(k => !order.Contains(k)).ToList();
+        return keys == null || keys.Count == 0 ? order : order + ", " + string.Join(", ", keys);
+    }
+
+    // The key columns of every source of the scope, as SQL; null when a source has no key.
+    List<string> KeySql(Scope sc)
+    {
         var keys = new List<string>();
         foreach (var s in sc.Srcs)
         {
-            if (s.Key == null || s.Key.Count == 0) return order;
-            keys.AddRange(s.Key.Select(k => Column(new List<string> { s.Alias, k }, sc).Sql).Where(k => !order.Contains(k)));
+            if (s.Key == null || s.Key.Count == 0) return null;
+            keys.AddRange(s.Key.Select(k => Column(new List<string> { s.Alias, k }, sc).Sql));
         }
-        return keys.Count == 0 ? order : order + ", " + string.Join(", ", keys);
+        return keys;
     }
 
     // The key of a derived table: the output names of its sources' key columns, when it shows them all.
     List<string> DerivedKey(Q q)
     {
-        if (q.Union || q.Agg || q.Distinct || q.Group != null || q.Scope == null || q.Scope.Srcs.Count == 0) return null;
+        if (!q.Plain || q.Scope == null || q.Scope.Srcs.Count == 0) return null;
         var names = new List<string>();
-        foreach (var s in q.Scope.Srcs)
+        foreach (var sql in KeySql(q.Scope) ?? new List<string>())
         {
-            if (s.Key == null || s.Key.Count == 0) return null;
-            foreach (var k in s.Key)
-            {
-                string sql = Column(new List<string> { s.Alias, k }, q.Scope).Sql;
-                var c = q.Cols.FirstOrDefault(x => x.Name != null && x.Expr == sql);
-                if (c == null) return null;
-                names.Add(c.Name);
-            }
+            var c = q.Cols.FirstOrDefault(x => x.Name != null && x.Expr == sql);
+            if (c == null) return null;
+            names.Add(c.Name);
         }
-        return names;
+        return names.Count == 0 ? null : names;
     }
 
     string FromClause(Scope sc, List<string> where)
