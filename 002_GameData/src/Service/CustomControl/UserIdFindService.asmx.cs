@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Web;
 using System.Web.Services;
 using System.Web.Script.Serialization;
@@ -20,12 +21,20 @@ namespace Service.CustomControl
     {
         /// <summary>
         /// Called by the auto-complete extender with the typed prefix and the most suggestions
-        /// wanted; returns null, so nothing is suggested.
+        /// wanted; returns at most 10 nicks of BS_GT_USER that contain the typed text.
         /// </summary>
         [WebMethod]
         public List<String> GetUserList(string prefixText, int count)
         {
-            return null;
+            List<String> users = new List<String>();
+
+            using (GameEntities game_entity = new GameEntities())
+            {
+                users = (from bs_gt_user in game_entity.BS_GT_USER
+                        where bs_gt_user.NICK.Contains(prefixText)
+                        select bs_gt_user.NICK).Take(10).ToList();
+            }
+            return users;
         }
     }
 }
