@@ -57,6 +57,7 @@ public class Page_GameLog_ChangeNickLog : WebBase
         // Cleared first so a search that finds nothing stores no list from an earlier search.
         Session["ChangeNickInfoList"] = null;
         Label_GSN.Text = "";
+        Table1.Rows.Clear();
 
         List<ChangeNickInfo> rec_list = new List<ChangeNickInfo>();
         string target_nick = this.TextBox_SearchNick.Text;
@@ -183,6 +184,10 @@ public class Page_GameLog_ChangeNickLog : WebBase
             catch (System.InvalidOperationException)
             {
                 // 쿼리 결과값이 null이라, 비교연산, 형변환 오류가 발생하지는 않을 것임
+            }
+            catch (System.FormatException)
+            {
+                // Text that is not an account number yields no rows.
             }
         }
     }
