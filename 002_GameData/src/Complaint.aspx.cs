@@ -112,7 +112,7 @@ public partial class Page_GameLog_Complaint : WebBase
                     cell = new TableCell();
                     String str = "";
                     // Types 0, 1 and 2 get labels; any other value leaves the cell empty.
-                    Int16 type = Convert.ToInt16(reader["REPORT_TYPE"]);
+                    Int16? type = reader["REPORT_TYPE"] == DBNull.Value ? (Int16?)null : Convert.ToInt16(reader["REPORT_TYPE"]);
                     switch (type)
                     {
                         case 0:
