@@ -691,6 +691,21 @@ public partial class LansatoAccountGrade : WebBase
                     String banCategory = ReferenceManager.GetInstance().GetString(7000);
                     DropDownList_BAN_CATEGORY.Items.Add(new ListItem(banCategory, "0"));
                 }
+
+                // A banned user starts with the category of the current ban selected.
+                int gsn;
+                if (int.TryParse(TextBox_GSN.Text, out gsn))
+                {
+                    BS_AT_LANSATO_USER banData = DBQueryAccount_LansatoUser(gsn, accountEntity);
+                    if (banData != null && banData.BAN_EXPIRATION_TIME != null && banData.BAN_ID != null)
+                    {
+                        ListItem current = DropDownList_BAN_CATEGORY.Items.FindByValue(banData.BAN_ID.Value.ToString());
+                        if (current != null)
+                        {
+                            DropDownList_BAN_CATEGORY.SelectedValue = current.Value;
+                        }
+                    }
+                }
             }
         }
         catch (Exception e)
@@ -754,9 +769,9 @@ public partial class LansatoAccountGrade : WebBase
 
             comment = TextArea_BanUserComment.Text;
             {
-                // An empty expiration is sent as 1900-01-01, which DataSelect shows as a permanent
-                // ban.
-                if (TextBox_BanUserExpirationTime.Text.Length == 0)
+                // An empty or "infinite" expiration is sent as 1900-01-01, which DataSelect shows
+                // as a permanent ban.
+                if (TextBox_BanUserExpirationTime.Text.Length == 0 || TextBox_BanUserExpirationTime.Text == "infinite")
                 {
                     banExpirationTime = new DateTime(1900, 1, 1, 0, 0, 0, 0);
                 }
