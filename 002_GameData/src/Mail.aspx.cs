@@ -452,8 +452,8 @@ public partial class Page_Mail : WebBase
             try
             {
                 // A non-numeric line or any failure while sending goes to the outer catch, which
-                // skips that user without writing a result line. A failure partway through a split
-                // send leaves the earlier passes already sent.
+                // writes an error result line for that user and moves on. A failure partway through
+                // a split send leaves the earlier passes already sent.
                 user_id = Convert.ToInt32(userIdStr);
 
                 // check MultiTenant 유저가 보내는 유저이고 대상 아이디가 존재하면 검사 진행
@@ -618,6 +618,7 @@ public partial class Page_Mail : WebBase
             catch (Exception exp)
             {
                 exp.ToString();
+                result_stringbuilder.AppendLine("user_id=" + user_id + ", result=error");
                 continue;
             }
         }
