@@ -101,7 +101,8 @@ public partial class MailBox : WebBase
 
     public override void InitLocalize(Define.Region region)
     {
-        if (UserIdFinder_.IsValid() == true)
+        // Runs after the click handlers, so on a postback it would clear the mail MailView shows.
+        if (UserIdFinder_.IsValid() == true && this.Page.IsPostBack == false)
         {
             this.EditBoxClear(false);
         }
@@ -117,12 +118,7 @@ public partial class MailBox : WebBase
 
 	protected void	EditBoxClear(bool enable)
 	{
-        // On a postback this returns straight away, so the edit boxes are cleared and disabled
-        // only on the first request. Calls made during postback handlers do nothing.
-        if (Page.IsPostBack == true)
-        {
-            return;
-        }
+        // The edit boxes are cleared and disabled on every call, postbacks included.
         
         TextBox_item1_value.Enabled		= enable;
 		TextBox_item2_value.Enabled		= enable;
@@ -536,11 +532,19 @@ public partial class MailBox : WebBase
 		string	id = lnkb.ID.Substring(17);
 
 		int index = Convert.ToInt32(id) + 1;
-		Table1.Rows[index].BackColor = System.Drawing.Color.Red;
+		string clicked_mail_id = Table1.Rows[index].Cells[2].Text;
 
         // The table is refreshed before the confirmation dialog opens. ClickYES_Delete later reads
-        // the mail ID from the red row, so this refresh must keep the same row order.
+        // the mail ID from the red row, so the row holding the clicked mail ID is marked after the refresh.
         DataSelect(PageBar.GetCurrentPage());
+        for (int i = 1; i <= content_size_; i++)
+        {
+            if (Table1.Rows[i].Visible == true && Table1.Rows[i].Cells[2].Text == clicked_mail_id)
+            {
+                Table1.Rows[i].BackColor = System.Drawing.Color.Red;
+                break;
+            }
+        }
 		this.MessageBox_Delete.DoModal ("Do You Want Delete ? " );
 	}
 }
