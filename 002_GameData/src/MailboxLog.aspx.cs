@@ -281,28 +281,27 @@ public partial class Page_GameLog_MailboxLog : WebBase
                 SetCell(Row, it.MCOIN.ToString());
 
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_1_ID ?? 0));                
-                // An attachment slot counts as empty only when its id is exactly 0. A null id
-                // compares unequal to 0, so it still goes through the value formatting, while the
-                // name lookup receives 0 for it.
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_1_ID ? false : true, it.ITEM1_VALUE_TYPE, it.REF_ITEM_1_VALUE));
+                // An attachment slot counts as empty when its id is 0 or null. A null id is
+                // treated as 0 both for the value formatting and for the name lookup.
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_1_ID ?? 0) ? false : true, it.ITEM1_VALUE_TYPE, it.REF_ITEM_1_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_2_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_2_ID ? false : true, it.ITEM2_VALUE_TYPE, it.REF_ITEM_2_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_2_ID ?? 0) ? false : true, it.ITEM2_VALUE_TYPE, it.REF_ITEM_2_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_3_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_3_ID ? false : true, it.ITEM3_VALUE_TYPE, it.REF_ITEM_3_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_3_ID ?? 0) ? false : true, it.ITEM3_VALUE_TYPE, it.REF_ITEM_3_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_4_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_4_ID ? false : true, it.ITEM4_VALUE_TYPE, it.REF_ITEM_4_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_4_ID ?? 0) ? false : true, it.ITEM4_VALUE_TYPE, it.REF_ITEM_4_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_5_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_5_ID ? false : true, it.ITEM5_VALUE_TYPE, it.REF_ITEM_5_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_5_ID ?? 0) ? false : true, it.ITEM5_VALUE_TYPE, it.REF_ITEM_5_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_6_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_6_ID ? false : true, it.ITEM6_VALUE_TYPE, it.REF_ITEM_6_VALUE));                
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_6_ID ?? 0) ? false : true, it.ITEM6_VALUE_TYPE, it.REF_ITEM_6_VALUE));                
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_7_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_7_ID ? false : true, it.ITEM7_VALUE_TYPE, it.REF_ITEM_7_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_7_ID ?? 0) ? false : true, it.ITEM7_VALUE_TYPE, it.REF_ITEM_7_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_8_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_8_ID ? false : true, it.ITEM8_VALUE_TYPE, it.REF_ITEM_8_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_8_ID ?? 0) ? false : true, it.ITEM8_VALUE_TYPE, it.REF_ITEM_8_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_9_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_9_ID ? false : true, it.ITEM9_VALUE_TYPE, it.REF_ITEM_9_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_9_ID ?? 0) ? false : true, it.ITEM9_VALUE_TYPE, it.REF_ITEM_9_VALUE));
                 SetCell(Row, ReferenceManager.GetInstance().GetItemName(it.REF_ITEM_10_ID ?? 0));
-                SetCell(Row, GetItemValueString(0 == it.REF_ITEM_10_ID ? false : true, it.ITEM10_VALUE_TYPE, it.REF_ITEM_10_VALUE));
+                SetCell(Row, GetItemValueString(0 == (it.REF_ITEM_10_ID ?? 0) ? false : true, it.ITEM10_VALUE_TYPE, it.REF_ITEM_10_VALUE));
 
                 Table1.Rows.Add(Row);
             }
