@@ -524,11 +524,11 @@ public class Page_Character_ModeStat : WebBase
             catch (Exception ex)
             {
                 MessageBox_Notice.DoModal(ex.ToString());
+                return;
             }
 
-            // This runs even when the try block failed, so after a parse or save error the log
-            // still records the values held on the entity, which may be partly assigned and never
-            // saved.
+            // This runs only when the try block succeeded, so the log records the values that
+            // were saved.
             JObject json = new JObject();
             json.Add("gsn", stat_mode.USER_ID);
             json.Add("REF_MODE_ID", stat_mode.REF_MODE_ID);
