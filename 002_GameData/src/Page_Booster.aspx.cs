@@ -168,11 +168,10 @@ public class Page_Booster : WebBase
         var BoosterDataArr = (from bs_gt_booster in db.BS_GT_BOOSTER
                              where bs_gt_booster.USER_ID == user_id
                              select bs_gt_booster).Take(10);
-        // A player with no boosters gets all ten slots cleared rather than keeping values from an
-        // earlier search.
+        // All ten slots are cleared before filling, so none keeps values from an earlier search.
+        EditBoxClear();
         if (BoosterDataArr.Count() <= 0)
         {
-            EditBoxClear();
             return;
         }
         
@@ -281,9 +280,14 @@ public class Page_Booster : WebBase
 
         var BoosterData = BoosterDataArr.First();
 
-        // Convert.ToDateTime parses with the current culture and throws FormatException on text it
-        // cannot read. The display format used in DataSelect parses back under common cultures.
-        BoosterData.END_TIME = Convert.ToDateTime(booster.textbox_end_time.Text);
+        // DateTime.TryParse parses with the current culture; text it cannot read leaves the row
+        // unsaved. The display format used in DataSelect parses back under common cultures.
+        DateTime end_time;
+        if (false == DateTime.TryParse(booster.textbox_end_time.Text, out end_time))
+        {
+            continue;
+        }
+        BoosterData.END_TIME = end_time;
 
         db.SaveChanges();
       }
