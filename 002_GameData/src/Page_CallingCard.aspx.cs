@@ -197,10 +197,10 @@ public class Page_CallingCard : WebBase
             PageBar.UpdateItemCount(current_page, total_count);
             
             IQueryable<BS_GT_CALLING_CARD> temp_ = CallingCardData.Skip((current_page-1)*PageBar.GetContentSize()).Take(PageBar.GetContentSize());
-            // A page past the end returns early and leaves the previous rows on screen; the table
-            // is cleared only after at least one card is found.
+            // A page past the end clears the previous rows and returns early.
             if (0 >= temp_.Count())
             {
+                EditBoxClear();
                 return;
             }
 
