@@ -85,6 +85,10 @@ public class Page_Clan : WebBase
         TextBox_Max_User.Text = "";
         TextBox_Exp.Text = "";
         TextBox_Close.Text = "";
+        MemGradeTextBox.Text = "";
+        MemRegTimeTextBox.Text = "";
+        MemExpPointTextBox.Text = "";
+        MemRankingPointTextBox.Text = "";
     }
 
     protected void Button_Search_Click(object sender, EventArgs e)
