@@ -164,7 +164,7 @@ public class PlayerPageTests2
             Assert.Equal(string.Join("\n", $"0\t0\t{a}\t0\t\tkick", $"1\t{master}\t{b}\t0\t\tdelegate", $"2\t0\t{b}\t1\t\tgrade", $"3\t{master}\t-1\t0\t{name}\trename"),
                 Db.Exec("GameDB", $"SELECT JOB_TYPE, USER_ID, TARGET_USER_ID, CHANGE_GRADE, CHANGE_CLAN_NAME, GM_COMMENT FROM BS_GT_CLAN_JOB WHERE CLAN_ID = {clan} ORDER BY ID;"));
             Assert.Contains($"<td>ClanNameChange</td><td>{clan}</td><td>{master}</td><td>-1</td>", browser.Html);
-            Assert.Contains($"<td>ptest</td><td>rename</td><td>ClanMemberKick</td><td>{name}</td>", browser.Html);
+            Assert.Contains($"<td>ptest</td><td>rename</td><td>0</td><td>{name}</td>", browser.Html);
         }
     }
 

@@ -126,7 +126,7 @@ public partial class Page_ClanJob : WebBase
         using (GameEntities context = new GameEntities())
         {
                 // DB 에서 클랜 잡 정보를 읽어온다(수 제약)
-                var BS_GT_CLAN_JOB = context.BS_GT_CLAN_JOB.OrderBy(bs_gt_clan_job => bs_gt_clan_job.ID).Take(10);
+                var BS_GT_CLAN_JOB = context.BS_GT_CLAN_JOB.OrderBy(bs_gt_clan_job => bs_gt_clan_job.ID).Take(content_size_);
 
                 // With no queued jobs the rows stay hidden from the clearing loop above.
                 if (BS_GT_CLAN_JOB.Count() <= 0)
@@ -155,9 +155,8 @@ public partial class Page_ClanJob : WebBase
                     Table1.Rows[cnt].Cells[7].Text = String.Format("{0:yyyy-MM-dd HH:mm:ss}", GT_USER.REG_TIME); 
                     Table1.Rows[cnt].Cells[8].Text = Convert.ToString(GT_USER.GM_NAME);
                     Table1.Rows[cnt].Cells[9].Text = Convert.ToString(GT_USER.GM_COMMENT);
-                    // CHANGE_GRADE is shown through the same ClanJobType lookup as the job type. A
-                    // value with no member of that name prints as its number.
-                    Table1.Rows[cnt].Cells[10].Text = ((Define.ClanJobType)Enum.Parse(typeof(Define.ClanJobType), GT_USER.CHANGE_GRADE.ToString())).ToString();
+                    // CHANGE_GRADE is shown as its grade number.
+                    Table1.Rows[cnt].Cells[10].Text = Convert.ToString(GT_USER.CHANGE_GRADE);
                     Table1.Rows[cnt].Cells[11].Text = Convert.ToString(GT_USER.CHANGE_CLAN_NAME);
 
                     cnt++;
