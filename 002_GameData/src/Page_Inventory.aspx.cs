@@ -189,7 +189,7 @@ public partial class Page_Inventory : WebBase
 
 		int user_id = UserIdFinder_.user_gsn();
 
-		long item_id = Convert.ToInt32(TextBox_Item_Id.Text);
+		long item_id = Convert.ToInt64(TextBox_Item_Id.Text);
 		
 		using (GameEntities myFirstEF = new GameEntities())
 		{
@@ -246,7 +246,7 @@ public partial class Page_Inventory : WebBase
 				// logged against the operator in the session.
 				if (Table1.Rows[i].BackColor == Color.Red)
 				{
-					long value = Convert.ToInt32(Table1.Rows[i].Cells[Convert.ToInt32(Define.Inventory.ITEM_ID)].Text);
+					long value = Convert.ToInt64(Table1.Rows[i].Cells[Convert.ToInt32(Define.Inventory.ITEM_ID)].Text);
 					// Slots from the second query in DataSelect with no item show 0 as their ID,
 					// so there is nothing to destroy for them.
 					if (value == 0)
