@@ -190,8 +190,18 @@ public partial class Page_Schedule : WebBase
         {
             // Despite the name, this is the upper bound of the range, taken from the "after" text
             // box; both bounds are inclusive.
-            DateTime current_time = Convert.ToDateTime(this.TextBox_After_Time.Text);
-            DateTime before_time = Convert.ToDateTime(this.TextBox_Before_Time.Text);
+            DateTime current_time;
+            DateTime before_time;
+            try
+            {
+                current_time = Convert.ToDateTime(this.TextBox_After_Time.Text);
+                before_time = Convert.ToDateTime(this.TextBox_Before_Time.Text);
+            }
+            catch (FormatException)
+            {
+                MessageBox_Notice.DoModal("Time format not correct.");
+                return;
+            }
 
             using(ServiceEntities service_data = new ServiceEntities())
             {
