@@ -10,13 +10,6 @@ using Define;
 
 public partial class Page_ScheduleList : WebBase
 {
-    /// <summary>
-    /// Static, so the pending delete target is shared by every session and request; a second
-    /// Delete_Row before "yes" overwrites it.
-    /// </summary>
-    private static DateTime time_;
-    private static uint job_id_;
-
     protected override void Page_Load(object sender, EventArgs e)
     {
         base.Page_Load(sender, e);
@@ -79,12 +72,14 @@ public partial class Page_ScheduleList : WebBase
         // row.
         JObject data = JObject.Parse(btn.CommandArgument);
 
-        time_ = Convert.ToDateTime(data["TIME"]);
-        job_id_ = Convert.ToUInt32(data["JOBID"]);
+        DateTime time = Convert.ToDateTime(data["TIME"]);
+        uint job_id = Convert.ToUInt32(data["JOBID"]);
+        ViewState["DELETE_TIME"] = time;
+        ViewState["DELETE_JOBID"] = job_id;
 
         this.MessageBox_Delete_Row.DoModal("Delete this job?</br>" +
-                                           "JOBID : " + job_id_ + "</br>" +
-                                           "TIME : " + string.Format("{0:yyyy-MM-dd HH:mm:ss}", time_) + "</br>" +
+                                           "JOBID : " + job_id + "</br>" +
+                                           "TIME : " + string.Format("{0:yyyy-MM-dd HH:mm:ss}", time) + "</br>" +
                                            "WORKER : " + HttpUtility.HtmlEncode(Convert.ToString(data["WORKER"])) + ""
                                            );
     }
@@ -93,7 +88,9 @@ public partial class Page_ScheduleList : WebBase
     {
         // The job is identified by both its scheduled time in ticks and its id, plus the acting
         // account name.
-        JobManager.instance.DeleteJob(time_.Ticks, job_id_,Session["GMAccountName"].ToString());
+        DateTime time = (DateTime)ViewState["DELETE_TIME"];
+        uint job_id = (uint)ViewState["DELETE_JOBID"];
+        JobManager.instance.DeleteJob(time.Ticks, job_id,Session["GMAccountName"].ToString());
     }
 
 }
