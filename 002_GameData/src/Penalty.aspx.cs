@@ -544,6 +544,7 @@ public partial class Penalty : WebBase
                     catch (Exception ex)
                     {
                         MessageBox_Notice.DoModal(ex.ToString());
+                        return;
                     }
 
                     
