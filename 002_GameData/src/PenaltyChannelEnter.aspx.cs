@@ -231,7 +231,7 @@ public partial class PenaltyChannelEnter : WebBase
             var bundle = entity.BS_GT_PENALTY_CHANNEL_ENTER.Where(bs_gt_penalty_channel_enter => bs_gt_penalty_channel_enter.USER_ID == user_id).OrderBy(bs_gt_penalty_channel_enter => bs_gt_penalty_channel_enter.OPEN_CHANNEL_TYPE).Skip((current_page - 1) * content_size_).Take(content_size_);
 
             int j = 1;
-            foreach (var current in penalty_entity)
+            foreach (var current in bundle)
             {
                 PenaltyTable.Rows[j].Visible = true;
                 // The cell shows the type's display name, not its number. Delete, modify and
@@ -469,9 +469,10 @@ public partial class PenaltyChannelEnter : WebBase
                     }
                     catch (Exception ex)
                     {
-                        // A failure here only shows a notice. The code continues to the save and
-                        // writes the audit entry with whatever values the entity holds.
+                        // A failure here shows a notice and stops, so nothing is saved and no
+                        // audit entry is written.
                         MessageBox_Notice.DoModal(ex.ToString());
+                        return;
                     }
                     entity.SaveChanges();
 
