@@ -106,6 +106,7 @@ public partial class Page_Preset : WebBase
     protected Label Label_slot27_item_codename;
     protected Service.CustomControl.MessageBox MessageBox_Notice;
     protected Service.CustomControl.MessageBox MessageBox_Save;
+    private bool clear_for_valid_user_ = false;
 
     #region Presetslot_Struct
 
@@ -254,12 +255,12 @@ public partial class Page_Preset : WebBase
 
     /// <summary>
     /// Blanks every slot label, but only when the finder holds no valid user. With a valid user the
-    /// method returns without changing anything, so callers cannot use it to reset the screen for a
-    /// found player.
+    /// method returns without changing anything, unless DataSelect asks for a reset of a found
+    /// player who has no preset row.
     /// </summary>
     protected void EditBoxClear()
     {
-        if (UserIdFinder_.IsValid() == true)
+        if (UserIdFinder_.IsValid() == true && clear_for_valid_user_ == false)
         {
             return;
         }
@@ -389,10 +390,11 @@ public partial class Page_Preset : WebBase
             // earlier lookup on screen.
             if (preset_user.Count() <= 0)
             {
-                // EditBoxClear returns at once while the finder holds a valid user, and this
-                // branch is reached only with a valid user, so here the labels keep their previous
-                // text.
+                // This branch is reached only with a valid user, so EditBoxClear is told to clear
+                // the labels for this found player.
+                clear_for_valid_user_ = true;
                 EditBoxClear();
+                clear_for_valid_user_ = false;
                 return;
             }
 
