@@ -379,8 +379,8 @@ RandomBoxTable.Rows[i].BackColor == System.Drawing.Color.Red)
         }
 
         List<int> exist_random_box = new List<int>();
-        // Only entries on the current page are collected, so boxes tracked on other pages can
-        // still be offered in the drop-down list.
+        // Entries on the current page are collected first, then every stored entry for this
+        // player, so boxes tracked on other pages are not offered in the drop-down list.
         for (int i = 1; i <= RandomBoxOpen.content_size_; i++)
         {
             if (RandomBoxTable.Rows[i].Visible == true)
@@ -388,6 +388,15 @@ RandomBoxTable.Rows[i].BackColor == System.Drawing.Color.Red)
                 int item_id = ReferenceManager.GetInstance().GetItemIdx
                     (RandomBoxTable.Rows[i].Cells[Convert.ToInt32(CELL_TYPE.RANDOMBOX_CODENAME)].Text);
                 exist_random_box.Add(item_id);
+            }
+        }
+
+        using (GameEntities context = new GameEntities())
+        {
+            int player_id = UserIdFinder_.user_gsn();
+            foreach (var entry in context.BS_GT_RANDOM_BOX.Where(bs_gt_random_box => bs_gt_random_box.USER_ID == player_id))
+            {
+                exist_random_box.Add(entry.RANDOM_BOX_REF_ITEM_ID);
             }
         }
 
@@ -488,13 +497,14 @@ RandomBoxTable.Rows[i].BackColor == System.Drawing.Color.Red)
                     var row2 = row1.First();
                     try
                     {
-                        // A parse failure shows the exception text but does not stop the method;
-                        // the save and audit log below still run with OPEN_COUNT unchanged.
+                        // A parse failure shows the exception text and stops, so nothing is saved
+                        // and no audit log is written.
                         row2.OPEN_COUNT = Convert.ToInt32(Edit_TextBox_OpenCount.Text);
                     }
                     catch(Exception ex)
                     {
                         MessageBox_Notice.DoModal(ex.ToString());
+                        return;
                     }
 
                     context.SaveChanges();
