@@ -229,6 +229,7 @@ public class ReferenceManager
         ref_match_start_penalty_.Clear();
         ref_guarantee_randombox_.Clear();
         ref_period_attends_.Clear();
+        ref_attend_days_.Clear();
         ref_season_rewards_.Clear();
         ref_season_reward_options_.Clear();
         #endregion
