@@ -266,6 +266,7 @@ namespace Service.Pages.Ban
                 // CheckBox_INFINITE_CheckedChanged reads it back. Opening modify after choosing
                 // delete overwrites the step that a later delete confirmation will remove.
                 Session["BANCATEGORY_CURRENT_DELETING_STEPID"] = currfocus_step;
+                Session["BANCATEGORY_CURRENT_DELETING_CATEGORYID"] = DropDownList_BanCategory.SelectedValue;
                 TextBox_BAN_CATEGORY_STRING1.Text = "[" + DropDownList_BanCategory.SelectedValue + "] " + DropDownList_BanCategory.SelectedItem.Text;
                 TextBox_STEP.Text = currfocus_step.ToString();                
                 using (GameData.GameEntities gd_db = new GameData.GameEntities())
@@ -295,8 +296,7 @@ namespace Service.Pages.Ban
                                 if (_value >= 9999)
                                 {
                                     // The checkbox state is set to match the stored value. When
-                                    // the stored value is null, the value box's enabled state is
-                                    // left as it was.
+                                    // the stored value is null, the value box is enabled.
                                     if (CheckBox_INFINITE.Checked == false)
                                         CheckBox_INFINITE.Checked = true;
 
@@ -316,6 +316,7 @@ namespace Service.Pages.Ban
                                     CheckBox_INFINITE.Checked = false;
 
                                 TextBox_VALUE.Text = "";
+                                TextBox_VALUE.Enabled = true;
                             }
                         }
                     }
@@ -409,6 +410,7 @@ namespace Service.Pages.Ban
             {
                 int currfocus_step = Convert.ToInt32((((sender as LinkButton).Parent as TableCell).Parent as TableRow).Cells[1].Text);
                 Session["BANCATEGORY_CURRENT_DELETING_STEPID"] = currfocus_step;
+                Session["BANCATEGORY_CURRENT_DELETING_CATEGORYID"] = DropDownList_BanCategory.SelectedValue;
 
                 MessageBox_DeleteStep.DoModal("Do you want to delete this step?");
             }
@@ -421,15 +423,14 @@ namespace Service.Pages.Ban
         {
             // A confirmation arriving without a step selected through a delete or modify link is
             // refused here.
-            if (Session["BANCATEGORY_CURRENT_DELETING_STEPID"] == null)
+            if (Session["BANCATEGORY_CURRENT_DELETING_STEPID"] == null || Session["BANCATEGORY_CURRENT_DELETING_CATEGORYID"] == null)
             {                
                 Logger.GetInstance().WriteError(0, "BanCategory.aspx.cs:257 try to delete about unknown record.");
                 return;
             }
 
-            // The category comes from the dropdown at confirmation time, not at click time.
-            // Changing the category between the two acts on the other category's step with the
-            // same number.
+            // The category is the one stored with the step when the link was clicked, not the
+            // dropdown at confirmation time.
             int curr_setp = (int)Session["BANCATEGORY_CURRENT_DELETING_STEPID"];
 
             try
@@ -440,7 +441,7 @@ namespace Service.Pages.Ban
                     {
                         using (ServiceData.ServiceEntities service_db = new ServiceData.ServiceEntities())
                         {
-                            int curr_id = Convert.ToInt32(DropDownList_BanCategory.SelectedValue);
+                            int curr_id = Convert.ToInt32(Session["BANCATEGORY_CURRENT_DELETING_CATEGORYID"]);
                             var result = from B in login_db.BS_GT_BAN_CATEGORY
                                                where B.ID == curr_id && B.STEP == curr_setp
                                            select B;
