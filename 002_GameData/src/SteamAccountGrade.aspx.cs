@@ -715,6 +715,21 @@ public class SteamAccountGrade : WebBase
                     string name = ReferenceManager.GetInstance().GetString(7000);
                     DropDownList_BAN_CATEGORY.Items.Add(new ListItem(name, "0"));
                 }
+
+                // A banned user starts with the category of the current ban selected.
+                int gsn;
+                if (int.TryParse(TextBox_GSN.Text, out gsn))
+                {
+                    BS_AT_STEAM_USER info = DBQueryAccount_SteamUser(gsn, Accountdb);
+                    if (info != null && info.BAN_EXPIRATION_TIME != null && info.BAN_ID != null)
+                    {
+                        ListItem current = DropDownList_BAN_CATEGORY.Items.FindByValue(info.BAN_ID.Value.ToString());
+                        if (current != null)
+                        {
+                            DropDownList_BAN_CATEGORY.SelectedValue = current.Value;
+                        }
+                    }
+                }
             }
         }
         catch (Exception ex)
@@ -778,7 +793,7 @@ public class SteamAccountGrade : WebBase
 
             // An empty expiry box is saved as the 1900 no-expiry marker, so leaving the box blank
             // bans the user with no end date.
-            if (TextBox_BanUserExpirationTime.Text.Length == 0)
+            if (TextBox_BanUserExpirationTime.Text.Length == 0 || TextBox_BanUserExpirationTime.Text == "infinite")
             {
                 expirationTime = new DateTime(1900, 1, 1, 0, 0, 0, 0);
             }
