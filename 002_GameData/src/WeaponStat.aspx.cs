@@ -229,7 +229,7 @@ public class Page_Character_WeaponStat : WebBase
             int int_user_id = UserIdFinder_.user_gsn();
             var query = from bs_gt_stat_weapon in entityForGame.BS_GT_STAT_WEAPON
                         where bs_gt_stat_weapon.USER_ID == int_user_id
-                        orderby bs_gt_stat_weapon.USER_ID
+                        orderby bs_gt_stat_weapon.CONST_VAL_KEY, bs_gt_stat_weapon.REF_GROUP_ID, bs_gt_stat_weapon.REF_ITEM_ID
                         select bs_gt_stat_weapon;
 
             int row_count = query.Count();
@@ -250,7 +250,7 @@ public class Page_Character_WeaponStat : WebBase
             // contents consistent.
             var goods_info_per_page = (from bs_gt_stat_weapon in entityForGame.BS_GT_STAT_WEAPON
                                        where bs_gt_stat_weapon.USER_ID == int_user_id
-                                       orderby bs_gt_stat_weapon.USER_ID
+                                       orderby bs_gt_stat_weapon.CONST_VAL_KEY, bs_gt_stat_weapon.REF_GROUP_ID, bs_gt_stat_weapon.REF_ITEM_ID
                                        select bs_gt_stat_weapon).Skip((current_page - 1) * count_per_page).Take(count_per_page);
 
             // A page past the end, such as a stale page number after deletes, returns here with
