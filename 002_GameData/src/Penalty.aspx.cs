@@ -410,14 +410,23 @@ public partial class Penalty : WebBase
         // 등록 가능한 Penalty 조회
         List<int> playerPenaltys = new List<int>();
 
-        // Collect the penalty indices already shown in the visible rows, so they are left out of
-        // the register dropdown.
+        // Collect the penalty indices shown in the visible rows, then every stored penalty of this
+        // player, so penalties on other pages are left out of the register dropdown too.
         for (int i = 1; i <= content_size_; ++i)
         {
             if (true == PenaltyTable.Rows[i].Visible)
             {
                 int penalty_idx = Convert.ToInt32(PenaltyTable.Rows[i].Cells[(int)CELL_TYPE.IDX].Text);
                 playerPenaltys.Add(penalty_idx);
+            }
+        }
+
+        using (GameEntities ge = new GameEntities())
+        {
+            int user_id = UserIdFinder_.user_gsn();
+            foreach (var penalty in ge.BS_GT_PENALTY.Where(bs_gt_penalty => bs_gt_penalty.USER_ID == user_id))
+            {
+                playerPenaltys.Add(penalty.PENALTY_IDX);
             }
         }
 
