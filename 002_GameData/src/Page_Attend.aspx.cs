@@ -271,8 +271,12 @@ public partial class Page_Attend : WebBase
         string type = Table1.Rows[row_idx].Cells[(int)CELL_TYPE.TYPE].Text.ToString();
         int idx = System.Convert.ToInt32(Table1.Rows[row_idx].Cells[(int)CELL_TYPE.IDX].Text.ToString());
 
+        //리스트 변경된 백그라운드 그라운드 칼라 확인하기 위해
+        DataSelect(PageBar.GetCurrentPage());
+
         // Every visible, not-yet-red row with the same idx and the same type text is painted red,
-        // so one period entry is marked together with all its day rows.
+        // so one period entry is marked together with all its day rows. This runs after the
+        // refresh, since the refresh may move the clicked entry.
         for (int i = 1; i <= content_size_; i++)
         {
             if (Table1.Rows[i].Visible == true && Table1.Rows[i].BackColor != System.Drawing.Color.Red)
@@ -290,9 +294,6 @@ public partial class Page_Attend : WebBase
                 }
             }
         }
-
-        //리스트 변경된 백그라운드 그라운드 칼라 확인하기 위해
-        DataSelect(PageBar.GetCurrentPage());
 
         MessageBox_Delete.DoModal("Do You Want Delete ? ");
     }

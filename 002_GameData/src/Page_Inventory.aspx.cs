@@ -153,13 +153,21 @@ public partial class Page_Inventory : WebBase
 		// the header.
 		string result = selected_lbtn.ID.Substring(17);
 		int current = Convert.ToInt32(result) + 1;
-		// A red row marks the item chosen for deletion. MessageBox_Delete_YES_Click finds that
-		// item again by this colour, so the colour has to survive until the confirmation postback.
-		Table1.Rows[current].BackColor = Color.Red;
+		string clicked_item_id = Table1.Rows[current].Cells[Convert.ToInt32(Define.Inventory.ITEM_ID)].Text;
 
 		// DataSelect refills the cell text but leaves row colours as they are, so the red mark
 		// stays while the confirmation dialog is open.
 		DataSelect(PageBar.GetCurrentPage());
+		// A red row marks the item chosen for deletion. MessageBox_Delete_YES_Click finds that
+		// item again by this colour, so the colour has to survive until the confirmation postback.
+		// The row holding the clicked item is marked after the refresh, since the refresh may move it.
+		for (int i = 1; i <= content_size_; i++)
+		{
+			if (Table1.Rows[i].Visible == true && Table1.Rows[i].Cells[Convert.ToInt32(Define.Inventory.ITEM_ID)].Text == clicked_item_id)
+			{
+				Table1.Rows[i].BackColor = Color.Red;
+			}
+		}
 		MessageBox_Delete.DoModal("Do You Want Delete?");
 
 		return;

@@ -381,11 +381,18 @@ public partial class Page_Quest : WebBase
 		string idx_str = lbtn.ID.Substring( 17 );	// cut off : "LinkButton_Delete"
 
 		int idx = Convert.ToInt32( idx_str ) + 1;
-		// A red background marks the row chosen for deletion; the YES handler finds rows by this
-		// color. Init_BackColor first clears earlier marks so only one row is pending.
-		this.Table1.Rows[idx].BackColor = System.Drawing.Color.Red;
+		string clicked_quest_idx = this.Table1.Rows[idx].Cells[Convert.ToInt32(Define.Quest.QUEST_IDX)].Text;
 
         this.DataSelect( this.PageBar.GetCurrentPage() );
+
+		// A red background marks the row chosen for deletion; the YES handler finds rows by this
+		// color. Init_BackColor first clears earlier marks so only one row is pending. The row
+		// holding the clicked quest is marked after the refresh, since the refresh may move it.
+		for( int i = 1; i <= content_size_; i++ )
+		{
+			if( this.Table1.Rows[i].Visible && this.Table1.Rows[i].Cells[Convert.ToInt32(Define.Quest.QUEST_IDX)].Text == clicked_quest_idx )
+				this.Table1.Rows[i].BackColor = System.Drawing.Color.Red;
+		}
 
 		string msg = "Do You Want Delete?";
 		this.MessageBox_Delete.DoModal( msg );
