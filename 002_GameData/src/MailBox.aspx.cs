@@ -304,16 +304,16 @@ public partial class MailBox : WebBase
 
                     Label_MailID.Text = "MAIL ID : " + mail.ID;
 
-                    TextBox_item1_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_1_ID.ToString()));
-				    TextBox_item2_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_2_ID.ToString()));
-				    TextBox_item3_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_3_ID.ToString()));
-				    TextBox_item4_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_4_ID.ToString()));
-				    TextBox_item5_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_5_ID.ToString()));
-				    TextBox_item6_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_6_ID.ToString()));
-				    TextBox_item7_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_7_ID.ToString()));
-				    TextBox_item8_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_8_ID.ToString()));
-				    TextBox_item9_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_9_ID.ToString()));
-				    TextBox_item10_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_10_ID.ToString()));
+                    TextBox_item1_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_1_ID));
+				    TextBox_item2_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_2_ID));
+				    TextBox_item3_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_3_ID));
+				    TextBox_item4_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_4_ID));
+				    TextBox_item5_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_5_ID));
+				    TextBox_item6_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_6_ID));
+				    TextBox_item7_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_7_ID));
+				    TextBox_item8_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_8_ID));
+				    TextBox_item9_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_9_ID));
+				    TextBox_item10_id.Text = ReferenceManager.GetInstance().GetItemName(System.Convert.ToInt32(mail.REF_ITEM_10_ID));
 
                     TextBox_item1_value.Text	= mail.REF_ITEM_1_VALUE.ToString();
 				    TextBox_item2_value.Text	= mail.REF_ITEM_2_VALUE.ToString();
