@@ -68,8 +68,12 @@ public class Page_GameLog_ClanLog : WebBase
         using (GameData.GameEntities game_facade = new GameData.GameEntities())
         {
             var user_id = UserIdFinder_.user_gsn();
-            var current_time = Convert.ToDateTime(TextBox_After_Time.Text);
-            var before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
+            DateTime current_time, before_time;
+            if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+            {
+                MessageBox_Notice.DoModal("The time format is invalid!");
+                return;
+            }
 
             // The account matches as actor or as target, so events done to the user are included
             // as well as events done by the user.

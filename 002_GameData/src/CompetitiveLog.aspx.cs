@@ -103,6 +103,11 @@ public partial class Page_GameLog_CompetitiveLog : WebBase
             int user_id = UserIdFinder_.user_gsn();
             string BeforeSearchPeriod = TextBox_Before_Time.Text.ToString();
             string AfterSearchPeriod = TextBox_After_Time.Text.ToString();
+            DateTime parsed_time;
+            if (!DateTime.TryParse(BeforeSearchPeriod, out parsed_time) || !DateTime.TryParse(AfterSearchPeriod, out parsed_time))
+            {
+                return;
+            }
             // The selected value is the mode id string from the list, so it parses as int; "0"
             // means all modes.
             int mode_id = Convert.ToInt32(DropDownList_RefMode.SelectedValue);

@@ -59,9 +59,12 @@ public partial class Page_GameLog_Complaint : WebBase
 
         //! variables post
         int user_id = UserIdFinder_.user_gsn();
-        // A date text that does not parse throws here, before any database work.
-        DateTime CalendarDateS = Convert.ToDateTime(TextBox_Before_Time.Text);
-        DateTime CalendarDateP = Convert.ToDateTime(TextBox_After_Time.Text);       
+        // A date text that does not parse ends the search here, before any database work.
+        DateTime CalendarDateS, CalendarDateP;
+        if (!DateTime.TryParse(TextBox_Before_Time.Text, out CalendarDateS) || !DateTime.TryParse(TextBox_After_Time.Text, out CalendarDateP))
+        {
+            return;
+        }
         
         //! Connection open       
         using (LogData.LogEntities _context = new LogData.LogEntities())
@@ -207,8 +210,11 @@ public partial class Page_GameLog_Complaint : WebBase
             }
 
             int user_id = UserIdFinder_.user_gsn();
-            DateTime current_time = Convert.ToDateTime(TextBox_After_Time.Text);
-            DateTime before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
+            DateTime current_time, before_time;
+            if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+            {
+                return;
+            }
 
             // Both ends of the range are inclusive.
             var bs_lt_complaint_evidence_q = from bs_lt_complaint_evidence in log_entity.BS_LT_COMPLAINT_EVIDENCE 

@@ -83,8 +83,11 @@ public partial class Page_GameLog_DailyQuestLog : WebBase
             {
                 //! var
                 int user_id = UserIdFinder_.user_gsn();
-                DateTime current_time = Convert.ToDateTime(TextBox_After_Time.Text);
-                DateTime before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
+                DateTime current_time, before_time;
+                if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+                {
+                    return;
+                }
 
                 var log_data = from bs_lt_connect in _context.BS_LT_QUEST
                                where bs_lt_connect.USER_ID == user_id && bs_lt_connect.TIME <= current_time && bs_lt_connect.TIME >= before_time

@@ -182,10 +182,13 @@ public partial class Page_GameLog_MailboxLog : WebBase
         using (GameData.GameEntities db = new GameData.GameEntities())
         {
             // The After box is the upper bound of the range and the Before box is the lower bound.
-            // Both bounds are inclusive. Convert.ToDateTime throws on text it cannot parse, and if
-            // the two are reversed no rows match.
-            DateTime current_time = Convert.ToDateTime(TextBox_After_Time.Text);
-            DateTime before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
+            // Both bounds are inclusive. Text that is not a date shows no rows, and if the two are
+            // reversed no rows match.
+            DateTime current_time, before_time;
+            if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+            {
+                return;
+            }
 
             // pre count
             IQueryable<BS_LT_MAILBOX> bs_mails = null;
@@ -379,8 +382,11 @@ public partial class Page_GameLog_MailboxLog : WebBase
                 return;
             }
             var UserData = user_list.First();
-            DateTime current_time = Convert.ToDateTime(TextBox_After_Time.Text);
-            DateTime before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
+            DateTime current_time, before_time;
+            if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+            {
+                return;
+            }
             // The filter and order match the received-mail branch of DataSelect, except that
             // GMTOOL mail is not excluded.
             var Logs = db.BS_LT_MAILBOX.Where(bs_lt_mailbox => bs_lt_mailbox.USER_ID == UserData.ID && bs_lt_mailbox.TIME <= current_time && bs_lt_mailbox.TIME >= before_time).OrderByDescending(bs_lt_mailbox => bs_lt_mailbox.TIME);

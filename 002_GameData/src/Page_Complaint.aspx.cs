@@ -45,8 +45,12 @@ public partial class Page_Complaint : WebBase
     /// </summary>
     protected void Button_Search_Click(Object sender, EventArgs e)
     {
-        DateTime start_time = Convert.ToDateTime(TextBox_Before_Time.Text);
-        DateTime end_time = Convert.ToDateTime(TextBox_After_Time.Text);
+        DateTime start_time, end_time;
+        if (!DateTime.TryParse(TextBox_Before_Time.Text, out start_time) || !DateTime.TryParse(TextBox_After_Time.Text, out end_time))
+        {
+            MessageBox_Notice.DoModal("The time format is invalid!");
+            return;
+        }
 
         // The span is measured in ticks, so exactly ten days passes and anything longer fails; the
         // defaults of 00:00:00 to 23:59:59 on one day come to just under one day. A reversed range
@@ -71,8 +75,12 @@ public partial class Page_Complaint : WebBase
     {
         PageBar.Clear();
 
-        DateTime start_time = Convert.ToDateTime(TextBox_Before_Time.Text);
-        DateTime end_time = Convert.ToDateTime(TextBox_After_Time.Text);
+        DateTime start_time, end_time;
+        if (!DateTime.TryParse(TextBox_Before_Time.Text, out start_time) || !DateTime.TryParse(TextBox_After_Time.Text, out end_time))
+        {
+            MessageBox_Notice.DoModal("The time format is invalid!");
+            return;
+        }
 
         // The stored procedure runs on the store connection inside the entity context, so it uses
         // the same connection string as the export. Disposing the context also disposes that
@@ -234,8 +242,12 @@ public partial class Page_Complaint : WebBase
     /// </summary>
     protected void Button_Save_Excel_Click(Object sender, EventArgs e)
     {
-        DateTime start_time = Convert.ToDateTime(TextBox_Before_Time.Text);
-        DateTime end_time = Convert.ToDateTime(TextBox_After_Time.Text);
+        DateTime start_time, end_time;
+        if (!DateTime.TryParse(TextBox_Before_Time.Text, out start_time) || !DateTime.TryParse(TextBox_After_Time.Text, out end_time))
+        {
+            MessageBox_Notice.DoModal("The time format is invalid!");
+            return;
+        }
 
         long timeScope = end_time.Ticks - start_time.Ticks;
         if (timeScope > (TimeSpan.TicksPerDay * 10))

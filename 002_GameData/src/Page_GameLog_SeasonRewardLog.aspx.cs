@@ -56,6 +56,11 @@ public partial class Page_GameLog_SeasonRewardLog : WebBase
             // the command runs.
             String beginTime = TextBox_Before_Time.Text.ToString();
             String endTime = TextBox_After_Time.Text.ToString();
+            DateTime parsed_time;
+            if (!DateTime.TryParse(beginTime, out parsed_time) || !DateTime.TryParse(endTime, out parsed_time))
+            {
+                return;
+            }
             System.Data.EntityClient.EntityConnection entityConnection = (System.Data.EntityClient.EntityConnection)gameEntities.Connection;
             SqlConnection conn = (SqlConnection)entityConnection.StoreConnection;
 

@@ -58,10 +58,12 @@ public partial class Page_MatchPlayLog : WebBase
         if (false == UserIdFinder_.IsValid()) return;
         int user_gsn = UserIdFinder_.user_gsn();
 
-        // Convert.ToDateTime throws FormatException when the text is not a date, and that
-        // exception leaves this method.
-        DateTime beginTime = Convert.ToDateTime(TextBox_Before_Time.Text);
-        DateTime endTime = Convert.ToDateTime(TextBox_After_Time.Text);
+        // Text that is not a date leaves this method with no rows.
+        DateTime beginTime, endTime;
+        if (!DateTime.TryParse(TextBox_Before_Time.Text, out beginTime) || !DateTime.TryParse(TextBox_After_Time.Text, out endTime))
+        {
+            return;
+        }
 
         using (LogData.LogEntities logEntities = new LogData.LogEntities())
         {

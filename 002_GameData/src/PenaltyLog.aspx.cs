@@ -60,6 +60,11 @@ public partial class Page_GameLog_PenaltyLog : WebBase
             int user_id = UserIdFinder_.user_gsn();
             string BeforeSearchPeriod = TextBox_Before_Time.Text.ToString();
             string AfterSearchPeriod = TextBox_After_Time.Text.ToString();
+            DateTime parsed_time;
+            if (!DateTime.TryParse(BeforeSearchPeriod, out parsed_time) || !DateTime.TryParse(AfterSearchPeriod, out parsed_time))
+            {
+                return;
+            }
 
             System.Data.EntityClient.EntityConnection connection = (System.Data.EntityClient.EntityConnection)_context.Connection;
             SqlConnection sqlConnection = (SqlConnection)connection.StoreConnection;

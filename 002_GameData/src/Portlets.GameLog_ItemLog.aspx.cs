@@ -62,9 +62,12 @@ public partial class Page_GameLog_ItemLog : WebBase
             {
                 int user_id = UserIdFinder_.user_gsn();
                 // The After box is the inclusive upper bound and the Before box is the inclusive
-                // lower bound. Unparsable text throws FormatException.
-                DateTime current_time = Convert.ToDateTime(TextBox_After_Time.Text);
-                DateTime before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
+                // lower bound. Unparsable text shows no rows.
+                DateTime current_time, before_time;
+                if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+                {
+                    return;
+                }
                 // This must use the same filter as the page query below, or the pager total and
                 // the rows shown will disagree.
                 int Count = gameDatabase.BS_LT_ITEM.Where(bs_lt_item => bs_lt_item.TIME <= current_time && bs_lt_item.TIME >= before_time && bs_lt_item.USER_ID == user_id).Count();

@@ -86,10 +86,12 @@ public partial class Page_GameMoneyLog : WebBase
             {
                 int user_id = UserIdFinder_.user_gsn();
                 // The After box is the upper bound and the Before box is the lower bound. Both
-                // bounds are inclusive. Text that can't be parsed as a date throws
-                // FormatException.
-                DateTime current_time = (Convert.ToDateTime(TextBox_After_Time.Text));
-                DateTime before_time = (Convert.ToDateTime(TextBox_Before_Time.Text));
+                // bounds are inclusive. Text that can't be parsed as a date shows no rows.
+                DateTime current_time, before_time;
+                if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+                {
+                    return;
+                }
                 var ItemList = gameDatabase.BS_LT_GAMEMONEY.Where(bs_lt_gamemoney => bs_lt_gamemoney.USER_ID == user_id && bs_lt_gamemoney.TIME <= current_time && bs_lt_gamemoney.TIME >= before_time);
                 // The filter starts as false. If no type is ticked, or only the value 0 is ticked,
                 // it matches no rows and the count is 0.

@@ -105,8 +105,11 @@ namespace Service.Page.GameLog
 			using (GameData.GameEntities gamefacade = new GameData.GameEntities())
 			{
 				var user_id = UserIdFinder_.user_gsn();
-				var current_time = Convert.ToDateTime(TextBox_After_Time.Text);
-				var before_time = Convert.ToDateTime(TextBox_Before_Time.Text);
+				DateTime current_time, before_time;
+				if (!DateTime.TryParse(TextBox_After_Time.Text, out current_time) || !DateTime.TryParse(TextBox_Before_Time.Text, out before_time))
+				{
+					return;
+				}
 				
 				using (LogData.LogEntities logfacade = new LogData.LogEntities())
 				{
