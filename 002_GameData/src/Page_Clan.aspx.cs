@@ -188,7 +188,7 @@ public class Page_Clan : WebBase
 
     /// <summary>
     /// Writes every edited clan field and the member's time and points in one SaveChanges call.
-    /// Each value is parsed with Convert, so any unparsable box throws before anything is saved.
+    /// Each value is parsed with Convert, so any unparsable box leaves everything unsaved.
     /// </summary>
     protected void ClickYES_Save(object sender, EventArgs e)
     {
@@ -220,29 +220,37 @@ public class Page_Clan : WebBase
             }
 
             BS_GT_CLAN row = ClanData1.First();
-            row.ID = Convert.ToInt32(Label_ID.Text);
-            row.NAME = TextBox_Name.Text;
-            row.PASSWORD = TextBox_Password.Text;
-            // EMBLEM_ID and MAX_MEMBER are parsed as Int16, so values above 32767 throw an
-            // OverflowException.
-            row.EMBLEM_ID = Convert.ToInt16(TextBox_EMBLEM_ID.Text);
-            row.USER_ID = Convert.ToInt32(TextBox_Clan_Master_Gsn.Text);
-            row.REG_TIME = Convert.ToDateTime(TextBox_reg_time.Text);
-            row.MAX_MEMBER = Convert.ToInt16(TextBox_Max_User.Text);
-            row.EXP_POINT = Convert.ToInt32(TextBox_Exp.Text);
-            if (TextBox_Close.Text != "")
+            try
             {
-                row.CLOSE = Convert.ToDateTime(TextBox_Close.Text);
-            }
-            else
-            {
-                row.CLOSE = null;
-            }
+                row.ID = Convert.ToInt32(Label_ID.Text);
+                row.NAME = TextBox_Name.Text;
+                row.PASSWORD = TextBox_Password.Text;
+                // EMBLEM_ID and MAX_MEMBER are parsed as Int16, so values above 32767 throw an
+                // OverflowException.
+                row.EMBLEM_ID = Convert.ToInt16(TextBox_EMBLEM_ID.Text);
+                row.USER_ID = Convert.ToInt32(TextBox_Clan_Master_Gsn.Text);
+                row.REG_TIME = Convert.ToDateTime(TextBox_reg_time.Text);
+                row.MAX_MEMBER = Convert.ToInt16(TextBox_Max_User.Text);
+                row.EXP_POINT = Convert.ToInt32(TextBox_Exp.Text);
+                if (TextBox_Close.Text != "")
+                {
+                    row.CLOSE = Convert.ToDateTime(TextBox_Close.Text);
+                }
+                else
+                {
+                    row.CLOSE = null;
+                }
 
-            //MEM INFO
-            ClanData_.REG_TIME = Convert.ToDateTime(MemRegTimeTextBox.Text);
-            ClanData_.EXP_POINT = Convert.ToInt32(MemExpPointTextBox.Text);
-            ClanData_.RANKING_POINT = Convert.ToInt32(MemRankingPointTextBox.Text);
+                //MEM INFO
+                ClanData_.REG_TIME = Convert.ToDateTime(MemRegTimeTextBox.Text);
+                ClanData_.EXP_POINT = Convert.ToInt32(MemExpPointTextBox.Text);
+                ClanData_.RANKING_POINT = Convert.ToInt32(MemRankingPointTextBox.Text);
+            }
+            catch (Exception)
+            {
+                // An unparsable or out-of-range box leaves everything unsaved.
+                return;
+            }
 
             entities.SaveChanges();
         }
