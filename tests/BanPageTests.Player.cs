@@ -142,6 +142,13 @@ public partial class BanPageTests
                 "Save_RemainingPlayCount_TextBox", "3", "Save_ExpirationTime_TextBox", "2032-01-01 00:00:00"), "RegistDataSave");
             browser.Post(None, "MessageBox_Save$LOCAL_BUTTON_YES");
             Assert.Equal("4", Game($"SELECT PENALTY_IDX FROM BS_GT_PENALTY WHERE USER_ID = {id};"));
+
+            // a modify whose point is no number: nothing is saved or logged
+            browser.Post(None, "link:LinkButton_Modify0");
+            browser.Post(F("Edit_TextBox_RunawayCount", "2", "Edit_TextBox_Point", "x"), "ModifyDataSave");
+            browser.Post(None, "MessageBox_Modify$LOCAL_BUTTON_YES");
+            Assert.Equal("1\t10", Game($"SELECT RUNAWAY_COUNT, POINT FROM BS_GT_PENALTY WHERE USER_ID = {id};"));
+            Assert.Equal("", GmLog(gm_id, Logger.GM_JOB_TYPE.USER_PENALTY_MATCH_MODIFY));
         }
         // a GM without the player's publisher (Lansato) sees the penalty but no links
         using (var browser = NewGm(out gm_id, 1, 1 << 1))

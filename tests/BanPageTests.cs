@@ -217,6 +217,27 @@ public partial class BanPageTests
     }
 
     [Theory, InlineData(1), InlineData(2)]
+    public void Publisher_PermanentBanIsSavedAgainInItsOwnCategory(int publisher)
+    {
+        string gm_id, nick;
+        int id = NewPlayer(out nick, publisher, 3, "'1900-01-01'");
+        int category = NewCategory();
+        Account($"INSERT IGNORE INTO BS_GT_BAN_CATEGORY (ID, STEP, BAN_TYPE0, BAN_VALUE0) VALUES (1, 1, 0, 1), (1, 2, 0, 2);" +
+            $"UPDATE BS_GT_BAN_CATEGORY SET BAN_VALUE0 = 45 WHERE ID = {category} AND STEP = 2; UPDATE {Table(publisher)} SET BAN_ID = {category}, BAN_STEP = 2 WHERE GSN = {id};");
+        using (var browser = NewGm(out gm_id))
+        {
+            Find(browser, Page(publisher), nick);
+            browser.Post(None, "link:LinkButton_Modify");
+            Assert.Equal("infinite", Value(browser, "TextBox_BanUserExpirationTime"));
+            Assert.Equal("45", Value(browser, "TextBox_BAN_VALUE"));
+            browser.Post(F("TextArea_BanUserComment$Textbox_TextArea", "still cheating"), "BanUserDataSave");
+            browser.Post(None, "MessageBox_BanSave$LOCAL_BUTTON_YES");
+            Assert.Equal($"{category}\t2\t1900-01-01", Account($"SELECT BAN_ID, BAN_STEP, DATE(BAN_EXPIRATION_TIME) FROM {Table(publisher)} WHERE GSN = {id};"));
+            Assert.Equal("still cheating", Account($"SELECT COMMENT FROM BS_LT_BAN_HISTORY WHERE TARGET_GSN = {id};"));
+        }
+    }
+
+    [Theory, InlineData(1), InlineData(2)]
     public void Publisher_UnbanGivesTheGradeBack(int publisher)
     {
         string gm_id, nick;

@@ -227,6 +227,9 @@ public class GmCommandTests
             Assert.Contains("Notice message is empty.", browser.Html);
             browser.Post(new Dictionary<string, string> { { "TextBox_Reservation_Time", "" }, { "TextBox_AllChannelNotice_Msg", "x" } }, "Button_Register");
             Assert.Contains("Time format not correct.", browser.Html);
+            browser.Get(Schedule);
+            browser.Post(new Dictionary<string, string> { { "TextBox_Before_Time", "yesterday" } }, "Button_Search");
+            Assert.Contains("Time format not correct.", browser.Html);
 
             Find(browser, GmCommand, nick);
             browser.Post(new Dictionary<string, string> { { "AddPenaltyTimeValueTextBox", "" } }, "TextTimeChatBlockAcceptButton");

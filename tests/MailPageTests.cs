@@ -126,6 +126,10 @@ public class MailPageTests
         gm.Post(None, "Button_SendMail");
         Assert.Contains($"user_id={a}, result=ok", gm.Html);
         Assert.EndsWith("\t2\t7700003\t48\t0\t7700004\t5\t1", Mailbox($"TITLE = '{title}'"));
+
+        // a recipient line that is no player id gets an error line
+        gm.Post(F("TextBox_SendUsers", "x" + a), "Button_SendMail");
+        Assert.Contains("user_id=0, result=error", gm.Html);
     }
 
     [Fact]
@@ -233,6 +237,14 @@ public class MailPageTests
         Assert.DoesNotContain($"<td>{second}</td>", gm.Html);
         Assert.Contains($"<td>{first}</td>", gm.Html);
         Assert.Contains($"\"ID\":{second}", Db.Exec("ServiceDB", $"SELECT PARAM FROM BS_LT_GM_ACTION WHERE WORKER_ID = {gm_id} AND JOB_TYPE = {(int)Logger.GM_JOB_TYPE.USER_MAIL_BOX_DELETE};"));
+
+        // a mail claimed in game after the page was shown moves the rows up: the clicked mail is the one deleted
+        string third = NewMail(a, 2, "PC_3", 0, 0, 0, 0, 0, 0), fourth = NewMail(a, 2, "PC_4", 0, 0, 0, 0, 0, 0);
+        Find(gm, MailBox, nick);
+        Db.Exec("GameDB", $"DELETE FROM BS_GT_MAILBOX WHERE ID = {first};");
+        Click(gm, "LinkButton_Delete2");
+        gm.Post(None, "MessageBox_Delete$LOCAL_BUTTON_YES");
+        Assert.Equal(third, Db.Exec("GameDB", $"SELECT ID FROM BS_GT_MAILBOX WHERE USER_ID = {a};"));
     }
 
     [Fact]
