@@ -356,7 +356,7 @@ public class PlayerPageTests2
         int id = NewPlayer(out nick, money: Money);
         foreach (int k in new[] { 7, 2, 11, 5, 12, 1, 9, 4, 10, 3, 8, 6 })
             Db.Exec("GameDB", $"INSERT INTO BS_GT_STAT_WEAPON (USER_ID, CONST_VAL_KEY, REF_GROUP_ID, REF_ITEM_ID, KILL_COUNT) VALUES ({id}, {k % 3 + 1}, {k}, {k}, {k});");
-        // The page orders by USER_ID alone; SQL Server gives such ties in primary key order.
+        // The page orders by the primary key columns after USER_ID.
         var key_order = Enumerable.Range(1, 12).OrderBy(k => k % 3).ThenBy(k => k).ToList();
         using (var browser = NewGm(out gm_id))
         {
