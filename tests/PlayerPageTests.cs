@@ -9,7 +9,7 @@ using static Pages;
 /// group, a booster) have fixed ids 78000xx; most of them are read from the site's start-up cache, so when the
 /// site has not loaded them yet, the first test restarts it once by touching Web.config.
 /// </summary>
-public class PlayerPageTests
+public partial class PlayerPageTests
 {
     public const string Info = "Pages/User/CharacterInfo/";
     public const string ItemPage = "Pages/Item/Page_item.aspx";

@@ -3,20 +3,14 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 using static Pages;
-using static PlayerPageTests;
 
 /// <summary>
-/// More player pages (see PlayerPageTests): boosters, calling cards, clans and clan jobs, presets, friends,
+/// Player pages, continued from PlayerPageTests.cs: boosters, calling cards, clans and clan jobs, presets, friends,
 /// attendance, quests, mode and weapon stats. What reaches the game server is read from the game-server
 /// stand-in's output (.run/logs/gameserver.log).
 /// </summary>
-public class PlayerPageTests2
+public partial class PlayerPageTests
 {
-    public PlayerPageTests2()
-    {
-        Reference();
-    }
-
     static int NewId()
     {
         return new Random(Guid.NewGuid().GetHashCode()).Next(100000000, int.MaxValue);
