@@ -1,5 +1,5 @@
 -- GameDB stored procedures called on GameData.GameEntities (function imports and raw SqlCommand), written for
--- MariaDB after /tmp/plan/proc-convention.md: @X is p_X, RETURN n is OUT RETURN_VALUE, OUTPUT is INOUT, a parameter
+-- MariaDB to the convention at the top of stubs/SqlServer/Program.cs: @X is p_X, RETURN n is OUT RETURN_VALUE, OUTPUT is INOUT, a parameter
 -- the caller leaves out arrives as NULL. Loaded by db.sh after GameDB.sql (sql_mode=MSSQL).
 USE GameDB;
 

@@ -1,7 +1,7 @@
 // Stands in for SQL Server: a TDS 7.4 listener for Mono's System.Data.SqlClient (and EF4 on top of it)
 // that runs every statement on MariaDB. Usage: SqlServer.dll TDSPORT "MySqlConnector connection string".
 //
-// Stored procedure convention (also in the schema notes; the schema files under Database/ follow it):
+// Stored procedure convention (the schema files under Database/ follow it):
 //  1. Same procedure name as on SQL Server, created in the database of the calling context. Callers may
 //     write X, [dbo].[X], dbo.X (the connection's Initial Catalog) or [Db].[dbo].[X]; names are looked up
 //     case-insensitively in information_schema.ROUTINES.
