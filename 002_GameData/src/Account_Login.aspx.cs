@@ -70,7 +70,7 @@ public partial class Account_Login : WebBase
         if (Session["grade"] == null || Session["region"] == null || Session["GMAccountID"] == null || Session["GMAccountName"] == null)
         {
             MessageBox_Notice.DoModal("invalid id or pw");
-            Logger.GetInstance().WriteSystem((int)-1, "[login failed] session : " + Session.SessionID.ToString() + " host : " + Page.Request.Headers["Host"]);
+            Logger.GetInstance().WriteSystem(-1, "[login failed] session : " + Session.SessionID.ToString() + " host : " + Page.Request.Headers["Host"]);
             return;
         }
 

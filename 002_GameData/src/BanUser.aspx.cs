@@ -753,7 +753,7 @@ public class Page_BanUser : WebBase
 
         if (publisher == (byte)Define.PUBLISHER.Steam)
         {
-            IQueryable<BS_AT_STEAM_USER> query_record = (entity.BS_AT_STEAM_USER.Where(bs_at_steam_user => bs_at_steam_user.GSN == (int)gsn)).Take(1);
+            IQueryable<BS_AT_STEAM_USER> query_record = (entity.BS_AT_STEAM_USER.Where(bs_at_steam_user => bs_at_steam_user.GSN == gsn)).Take(1);
             if (query_record.Count() != 0)
             {
                 var this_log_info_ = query_record.First();

@@ -227,7 +227,7 @@ public partial class Page_GameLog_Complaint : WebBase
                 var exportInfo = new ExportResutType();
                 exportInfo.time = string.Format("{0:yyyy-MM-dd HH:mm:ss}", complaint_info.TIME);
                 exportInfo.user_id = complaint_info.USER_ID;
-                exportInfo.report_type = complaint_info.REPORT_TYPE == null ? (Int32?)null : (int)complaint_info.REPORT_TYPE;
+                exportInfo.report_type = complaint_info.REPORT_TYPE;
                 exportInfo.error_msg = complaint_info.ERROR_MSG;
                 // Every row carries the nickname of the user selected in the finder.
                 exportInfo.name = this.UserIdFinder_.user_nickname();

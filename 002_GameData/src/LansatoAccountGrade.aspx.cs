@@ -763,7 +763,7 @@ public partial class LansatoAccountGrade : WebBase
         try
         {
             gsn = Convert.ToInt32(TextBox_BanUserGsn.Text);
-            banLansatoID = Convert.ToString(TextBox_BanUserInnovaid.Text);
+            banLansatoID = TextBox_BanUserInnovaid.Text;
             banCategoryID = Convert.ToInt32(DropDownList_BAN_CATEGORY.SelectedValue);
             banStep = Convert.ToInt32(TextBox_BAN_STEP.Text);
 

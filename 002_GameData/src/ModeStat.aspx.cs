@@ -587,8 +587,8 @@ public class Page_Character_ModeStat : WebBase
 
             var _bs_gt_stat_mod = new GameData.BS_GT_STAT_MODE();
 
-            _bs_gt_stat_mod.USER_ID = Convert.ToInt32(user_id);
-            _bs_gt_stat_mod.REF_MODE_ID = Convert.ToInt32(mode_idx);
+            _bs_gt_stat_mod.USER_ID = user_id;
+            _bs_gt_stat_mod.REF_MODE_ID = mode_idx;
             // Each box starts at "0" from RegistButtonClick; an empty or non-numeric entry throws
             // here before anything is added.
             _bs_gt_stat_mod.KILL_COUNT = Convert.ToInt32(TextBox_Kill_Count_R.Text);

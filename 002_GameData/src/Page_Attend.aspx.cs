@@ -364,7 +364,7 @@ public partial class Page_Attend : WebBase
                 // record_count is 1 and the page takes one fewer period row. Example:
                 // content_size_ 10 and page 2 skip 9 period rows and take 9, matching the 9
                 // taken by page 1.
-                var current_records = query_period.Skip((int)((current_page - 1) * (content_size_ - record_count))).Take(content_size_).Take((int)(content_size_ - record_count));
+                var current_records = query_period.Skip((current_page - 1) * (content_size_ - record_count)).Take(content_size_).Take(content_size_ - record_count);
 
                 foreach (var record in current_records)
                 {

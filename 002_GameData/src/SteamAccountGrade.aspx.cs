@@ -786,7 +786,7 @@ public class SteamAccountGrade : WebBase
         try
         {
             gsn = Convert.ToInt32(TextBox_BanUserGsn.Text);
-            steam_id = Convert.ToString(TextBox_BanUserSteamid.Text);
+            steam_id = TextBox_BanUserSteamid.Text;
             category = Convert.ToInt32(DropDownList_BAN_CATEGORY.SelectedValue);
             step = Convert.ToInt32(TextBox_BAN_STEP.Text);
             comment = TextArea_BanUserComment.Text;

@@ -639,9 +639,9 @@ public class Page_Character_WeaponStat : WebBase
             GameData.BS_GT_STAT_WEAPON item = new GameData.BS_GT_STAT_WEAPON();
 
             item.USER_ID = user_id;
-            item.CONST_VAL_KEY = Convert.ToInt32(const_val_key);
-            item.REF_GROUP_ID = Convert.ToInt32(ref_group_id);
-            item.REF_ITEM_ID = Convert.ToInt32(ref_item_id);
+            item.CONST_VAL_KEY = const_val_key;
+            item.REF_GROUP_ID = ref_group_id;
+            item.REF_ITEM_ID = ref_item_id;
             item.KILL_COUNT = Convert.ToInt32(TextBox_Kill_Count_R.Text);
             item.HEADSHOT_KILL_COUNT = Convert.ToInt32(TextBox_Headshot_kill_Count_R.Text);
             item.FATAL_KILL_COUNT = Convert.ToInt32(TextBox_Fatal_Kill_Count_R.Text);
