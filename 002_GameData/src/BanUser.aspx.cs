@@ -171,7 +171,7 @@ public class Page_BanUser : WebBase
                     }
                     else
                     {
-                        if (_account_user_info.Value.grade == 3)
+                        if (_account_user_info.Value.grade == (int)AccountGrade.Normal)
                         {
                             DateTime ban_time = DateTime.Now.AddDays(ban_value);
 

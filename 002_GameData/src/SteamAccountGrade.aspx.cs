@@ -755,9 +755,9 @@ public class SteamAccountGrade : WebBase
         // BAN_STEP 도 나중을 위해 백업해둔다.
 
         byte grade = Convert.ToByte(DropDownList_BanUserGrade.SelectedValue);
-        // A ban can only be applied when the grade dropdown value is 3. Any other grade stops here
-        // before the inputs are checked.
-        if (grade != 3)
+        // A ban can only be applied when the grade dropdown value is Normal. Any other grade stops
+        // here before the inputs are checked.
+        if (grade != (byte)Define.AccountGrade.Normal)
         {
             MessageBox_Notice.DoModal("ban user is not normal grade.");
             return;
