@@ -224,7 +224,7 @@ public partial class Page_GameLog_MailboxLog : WebBase
             // below, so the pager shows zero matches even when the method returns early.
             PageBar.UpdateItemCount(current_page, num_item);
 
-            int NumberOfPft = PageBar.GetContentSize();
+            int page_size = PageBar.GetContentSize();
 
             if (num_item == 0)
             {
@@ -260,7 +260,7 @@ public partial class Page_GameLog_MailboxLog : WebBase
 
             // Page numbers start at 1, so page 1 skips nothing; with a page size of 20, page 3
             // skips 40 rows and takes rows 41 to 60 of the time-descending result.
-            IQueryable<BS_LT_MAILBOX> bs_mail = bs_mails.Skip((current_page - 1) * NumberOfPft).Take(NumberOfPft);
+            IQueryable<BS_LT_MAILBOX> bs_mail = bs_mails.Skip((current_page - 1) * page_size).Take(page_size);
 
             foreach (BS_LT_MAILBOX it in bs_mail)
             {
