@@ -106,7 +106,6 @@ public partial class Page_Preset : WebBase
     protected Label Label_slot27_item_codename;
     protected Service.CustomControl.MessageBox MessageBox_Notice;
     protected Service.CustomControl.MessageBox MessageBox_Save;
-    private bool clear_for_valid_user_ = false;
 
     #region Presetslot_Struct
 
@@ -258,9 +257,9 @@ public partial class Page_Preset : WebBase
     /// method returns without changing anything, unless DataSelect asks for a reset of a found
     /// player who has no preset row.
     /// </summary>
-    protected void EditBoxClear()
+    protected void EditBoxClear(bool clear_for_valid_user = false)
     {
-        if (UserIdFinder_.IsValid() == true && clear_for_valid_user_ == false)
+        if (UserIdFinder_.IsValid() == true && clear_for_valid_user == false)
         {
             return;
         }
@@ -392,9 +391,7 @@ public partial class Page_Preset : WebBase
             {
                 // This branch is reached only with a valid user, so EditBoxClear is told to clear
                 // the labels for this found player.
-                clear_for_valid_user_ = true;
-                EditBoxClear();
-                clear_for_valid_user_ = false;
+                EditBoxClear(true);
                 return;
             }
 
