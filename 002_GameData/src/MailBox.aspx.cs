@@ -101,12 +101,6 @@ public partial class MailBox : WebBase
 
     public override void InitLocalize(Define.Region region)
     {
-        // Runs after the click handlers, so on a postback it would clear the mail MailView shows.
-        if (UserIdFinder_.IsValid() == true && this.Page.IsPostBack == false)
-        {
-            this.EditBoxClear(false);
-        }
-
         // The first page is loaded only on the initial request. Postbacks reload data through the
         // search, pager and delete handlers instead.
         if (this.Page.IsPostBack == false)
