@@ -173,6 +173,10 @@ public partial class PlayerPageTests
             AddClanJob(browser, "Button_ClanMemberKick", "Button_ClanMemberKickJobAdd", "MessageBox_ClanMemberKick",
                 "TextBox_ClanID_For_ClanMemberKick", clan.ToString(), "TextBox_TargetUserID_For_ClanMemberKick", "1", "TextBox_GM_Name_For_ClanMemberKick", "ptest");
             Assert.Equal("0", Db.Exec("GameDB", $"SELECT COUNT(*) FROM BS_GT_CLAN_JOB WHERE CLAN_ID = {clan};"));
+            // a clan id that is not a number ends in the page again, not in an error page
+            AddClanJob(browser, "Button_ClanNameChange", "Button_ChangeClanNameAdd", "MessageBox_ClanNameChange",
+                "TextBox_ClanID_For_ClanNameChange", "c" + clan, "TextBox_UserID_ClanMaster_For_ClanNameChange", "1", "TextBox_GM_Name_For_ClanNameChange", "ptest");
+            Assert.Contains("Button_ClanNameChange", browser.Html);
         }
         using (var browser = NewGm(out gm_id, 2))
         {

@@ -260,10 +260,17 @@ public partial class Page_ClanJob : WebBase
     }
     protected void ClickYES_ClanMemberKick(object sender, EventArgs e)
     {
-        // An empty box becomes 0. Text that is not a number throws FormatException here, before
-        // AddJob is reached, so the job is not queued.
-        int clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanMemberKick.Text.Length > 0 ? TextBox_ClanID_For_ClanMemberKick.Text : "0");
-        int target_user_id = Convert.ToInt32(TextBox_TargetUserID_For_ClanMemberKick.Text.Length > 0 ? TextBox_TargetUserID_For_ClanMemberKick.Text : "0");
+        int clan_id, target_user_id;
+        try
+        {
+            // An empty box becomes 0. Text that is not a number leaves the job unqueued.
+            clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanMemberKick.Text.Length > 0 ? TextBox_ClanID_For_ClanMemberKick.Text : "0");
+            target_user_id = Convert.ToInt32(TextBox_TargetUserID_For_ClanMemberKick.Text.Length > 0 ? TextBox_TargetUserID_For_ClanMemberKick.Text : "0");
+        }
+        catch (Exception)
+        {
+            return;
+        }
         // Blank operator name and comment are replaced by fixed placeholders, so the job always
         // carries some value in both.
         string gm_name = TextBox_GM_Name_For_ClanMemberKick.Text.Length > 0 ? TextBox_GM_Name_For_ClanMemberKick.Text : "NoGM";
@@ -309,9 +316,17 @@ public partial class Page_ClanJob : WebBase
     }
     private void ClickYES_ClanMasterDelegate(object sender, EventArgs e)
     {
-        int clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_ClanID_For_ClanMasterDelegate.Text : "0");
-        int master_prev = Convert.ToInt32(TextBox_UserID_Prev_Master_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_UserID_Prev_Master_For_ClanMasterDelegate.Text : "0");
-        int master_new = Convert.ToInt32(TextBox_UserID_New_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_UserID_New_For_ClanMasterDelegate.Text : "0");
+        int clan_id, master_prev, master_new;
+        try
+        {
+            clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_ClanID_For_ClanMasterDelegate.Text : "0");
+            master_prev = Convert.ToInt32(TextBox_UserID_Prev_Master_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_UserID_Prev_Master_For_ClanMasterDelegate.Text : "0");
+            master_new = Convert.ToInt32(TextBox_UserID_New_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_UserID_New_For_ClanMasterDelegate.Text : "0");
+        }
+        catch (Exception)
+        {
+            return;
+        }
         string gm_name = TextBox_GM_Name_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_GM_Name_For_ClanMasterDelegate.Text : "NoGM";
         string gm_comment = TextBox_GM_Comment_For_ClanMasterDelegate.Text.Length > 0 ? TextBox_GM_Comment_For_ClanMasterDelegate.Text : "EMPTY COMMENT";
 
@@ -357,11 +372,19 @@ public partial class Page_ClanJob : WebBase
     }
     protected void ClickYES_ClanMemberGradeChange(object sender, EventArgs e)
     {
-        int clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanMemberGradeChange.Text.Length > 0 ? TextBox_ClanID_For_ClanMemberGradeChange.Text : "0");
-        // The list's position is used as the grade value, so the order of its items defines the
-        // numbers sent.
-        int change_grade_type = DropDownList_Grade_For_ClanMemberGrade.SelectedIndex;
-        int target_user_id = Convert.ToInt32(TextBox_TargetUserID_For_ClanMemberGradeChange.Text.Length > 0 ? TextBox_TargetUserID_For_ClanMemberGradeChange.Text : "0");
+        int clan_id, change_grade_type, target_user_id;
+        try
+        {
+            clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanMemberGradeChange.Text.Length > 0 ? TextBox_ClanID_For_ClanMemberGradeChange.Text : "0");
+            // The list's position is used as the grade value, so the order of its items defines the
+            // numbers sent.
+            change_grade_type = DropDownList_Grade_For_ClanMemberGrade.SelectedIndex;
+            target_user_id = Convert.ToInt32(TextBox_TargetUserID_For_ClanMemberGradeChange.Text.Length > 0 ? TextBox_TargetUserID_For_ClanMemberGradeChange.Text : "0");
+        }
+        catch (Exception)
+        {
+            return;
+        }
         string gm_name = TextBox_GM_Name_For_ClanMemberGrade.Text.Length > 0 ? TextBox_GM_Name_For_ClanMemberGrade.Text : "NoGM";
         string gm_comment = TextBox_GM_Comment_ClanMemberGrade.Text.Length > 0 ? TextBox_GM_Comment_ClanMemberGrade.Text : "EMPTY COMMENT";
 
@@ -404,8 +427,16 @@ public partial class Page_ClanJob : WebBase
     }
     protected void ClickYES_ClanNameChange(object sender, EventArgs e)
     {
-        int clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanNameChange.Text.Length > 0 ? TextBox_ClanID_For_ClanNameChange.Text : "0");
-        int user_id = Convert.ToInt32(TextBox_UserID_ClanMaster_For_ClanNameChange.Text.Length > 0 ? TextBox_UserID_ClanMaster_For_ClanNameChange.Text : "0");
+        int clan_id, user_id;
+        try
+        {
+            clan_id = Convert.ToInt32(TextBox_ClanID_For_ClanNameChange.Text.Length > 0 ? TextBox_ClanID_For_ClanNameChange.Text : "0");
+            user_id = Convert.ToInt32(TextBox_UserID_ClanMaster_For_ClanNameChange.Text.Length > 0 ? TextBox_UserID_ClanMaster_For_ClanNameChange.Text : "0");
+        }
+        catch (Exception)
+        {
+            return;
+        }
         // The name is sent as typed, with no default, so an empty box queues an empty name.
         string clan_name = TextBox_ClanName_For_ClanNameChange.Text;
         string gm_name = TextBox_GM_Name_For_ClanNameChange.Text.Length > 0 ? TextBox_GM_Name_For_ClanNameChange.Text : "NoGM";
